@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using SuperMap.RealEstate.Personnel.Storage.References;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.Web;
+using SuperMap.RealEstate.Web.UI;
+using SuperMap.RealEstate.Web.UI.WebControls;
+using SuperMap.RealEstate.Web.Utility;
+
+namespace SuperMap.RealEstate.Personnel.Storage.Business
+{
+    /// <summary>
+    /// 居住证
+    /// </summary>
+    public class PASSPORT : SuperMap.RealEstate.Personnel.Storage.References.PASSPORT
+    {
+        /// <summary>
+        /// 居住证：默认
+        /// </summary>
+        public PASSPORT()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// 居住证：设置外部业务模型
+        /// </summary>
+        public PASSPORT(IBusinessModel outer)
+            : base(outer)
+        {
+        }
+
+        /// <summary>
+        /// 居住证：设置事物
+        /// </summary>
+        /// <param name="transaction">当前事务</param>
+        public PASSPORT(Transaction transaction)
+            : base(transaction)
+        {
+        }
+
+        /// <summary>
+        /// 居住证：使用数据行初始化
+        /// </summary>
+        /// <param name="dataRow">居住证数据行</param>
+        public PASSPORT(DataRow dataRow)
+            : base(dataRow)
+        {
+        }
+
+        /// <summary>
+        /// 居住证：使用数据行、设置外部业务模型初始化
+        /// </summary>
+        /// <param name="dataRow">居住证数据行</param>
+        /// <param name="outer">外部业务模型</param>
+        public PASSPORT(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+        }
+
+        /// <summary>
+        /// 居住证：使用数据行、设置事物初始化
+        /// </summary>
+        /// <param name="dataRow">居住证数据行</param>
+        /// <param name="transaction">当前事务</param>
+        public PASSPORT(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        { 
+        }
+
+        /// <summary>
+        /// 由SQL语句填充集合
+        /// </summary>
+        /// <param name="whereSQLString">查询语句</param>
+        /// <param name="Parameters">参数集</param>
+        /// <returns></returns>
+        public List<SuperMap.RealEstate.Personnel.Storage.Business.PASSPORT> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            // Each row of the result becomes one instance bound to this model as its outer model.
+            // No rows gives an empty list, never null.
+            List<SuperMap.RealEstate.Personnel.Storage.Business.PASSPORT> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.PASSPORT>();
+            foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
+                using (SuperMap.RealEstate.Personnel.Storage.Business.PASSPORT instance = new Business.PASSPORT(dataRow, this))
+                {
+                    instances.Add(instance);
+                }
+            return instances;
+        }
+        
+    }
+}

@@ -1,0 +1,321 @@
+namespace SuperMap.RealEstate.Personnel.History.Interface
+{
+	/// <summary>
+	/// 工资单(TableSchema)表元数据 。
+	/// </summary>
+	public class TableSchema_SALARY
+	{
+		/// <summary>
+		/// 表database序列名
+		/// </summary>
+		public const string SequenceName = "seq_salary";
+
+		/// <summary>
+		/// 表名(TableSchema)
+		/// </summary>
+		public const string TableName = "T_SALARY";
+
+		/// <summary>
+		/// 表的注释(TableSchema)
+		/// </summary>
+		public const string Comment_TableName = "工资单";
+
+
+		/// <summary>
+		/// 表主键字段名(TableSchema)
+		/// </summary>
+		public const string KeyFieldName = "SALARY_ID";
+
+		/// <summary>
+		/// 字段：内码(SALARY_ID)
+		/// </summary>
+		public const string SALARY_ID = "SALARY_ID";
+
+		/// <summary>
+		/// 字段：人员内码(STAFF_ID)
+		/// </summary>
+		public const string STAFF_ID = "STAFF_ID";
+
+		/// <summary>
+		/// 字段：现任岗位(CURRENT_POSITION)
+		/// </summary>
+		public const string CURRENT_POSITION = "CURRENT_POSITION";
+
+		/// <summary>
+		/// 字段：工资月度(MONTHLY_WAGES)
+		/// </summary>
+		public const string MONTHLY_WAGES = "MONTHLY_WAGES";
+
+		/// <summary>
+		/// 字段：工资标识(WAGEMARK_ID)
+		/// </summary>
+		public const string WAGEMARK_ID = "WAGEMARK_ID";
+
+		/// <summary>
+		/// 字段：发放次数(PAY_TIMES)
+		/// </summary>
+		public const string PAY_TIMES = "PAY_TIMES";
+
+		/// <summary>
+		/// 字段：基本工资(BASE_PAY)
+		/// </summary>
+		public const string BASE_PAY = "BASE_PAY";
+
+		/// <summary>
+		/// 字段：绩效工资(MERIT_PAY)
+		/// </summary>
+		public const string MERIT_PAY = "MERIT_PAY";
+
+		/// <summary>
+		/// 字段：加班工资(OVERTIME_PAY)
+		/// </summary>
+		public const string OVERTIME_PAY = "OVERTIME_PAY";
+
+		/// <summary>
+		/// 字段：出勤天数(ATTENDANCE)
+		/// </summary>
+		public const string ATTENDANCE = "ATTENDANCE";
+
+		/// <summary>
+		/// 字段：扣除缺勤工资(ABSENCE_PAY)
+		/// </summary>
+		public const string ABSENCE_PAY = "ABSENCE_PAY";
+
+		/// <summary>
+		/// 字段：扣除其他工资(OTHER_PAY)
+		/// </summary>
+		public const string OTHER_PAY = "OTHER_PAY";
+
+		/// <summary>
+		/// 字段：补贴福利(WELFARE_ALLOWANCE)
+		/// </summary>
+		public const string WELFARE_ALLOWANCE = "WELFARE_ALLOWANCE";
+
+		/// <summary>
+		/// 字段：应发工资(WAGE_PAYABLE)
+		/// </summary>
+		public const string WAGE_PAYABLE = "WAGE_PAYABLE";
+
+		/// <summary>
+		/// 字段：养老保险(ENDOWMENT_INSURANCE)
+		/// </summary>
+		public const string ENDOWMENT_INSURANCE = "ENDOWMENT_INSURANCE";
+
+		/// <summary>
+		/// 字段：医疗保险(MEDICAL_INSURANCE)
+		/// </summary>
+		public const string MEDICAL_INSURANCE = "MEDICAL_INSURANCE";
+
+		/// <summary>
+		/// 字段：失业保险(UNEMPLOYMENT_INSURANCE)
+		/// </summary>
+		public const string UNEMPLOYMENT_INSURANCE = "UNEMPLOYMENT_INSURANCE";
+
+		/// <summary>
+		/// 字段：工伤保险(EMPLOYMENT_INJURY_INSURANCE)
+		/// </summary>
+		public const string EMPLOYMENT_INJURY_INSURANCE = "EMPLOYMENT_INJURY_INSURANCE";
+
+		/// <summary>
+		/// 字段：生育保险(MATERNITY_INSURANCE)
+		/// </summary>
+		public const string MATERNITY_INSURANCE = "MATERNITY_INSURANCE";
+
+		/// <summary>
+		/// 字段：住房公积金(HOUSING_PROVIDENT_FUND)
+		/// </summary>
+		public const string HOUSING_PROVIDENT_FUND = "HOUSING_PROVIDENT_FUND";
+
+		/// <summary>
+		/// 字段：个人所得税(INDIVIDUAL_INCOME_TAX)
+		/// </summary>
+		public const string INDIVIDUAL_INCOME_TAX = "INDIVIDUAL_INCOME_TAX";
+
+		/// <summary>
+		/// 字段：实发工资(REAL_WAGES)
+		/// </summary>
+		public const string REAL_WAGES = "REAL_WAGES";
+
+		/// <summary>
+		/// 字段：薪酬发放日期(RELEASEDATE)
+		/// </summary>
+		public const string RELEASEDATE = "RELEASEDATE";
+
+		/// <summary>
+		/// 字段：工资档级(WAGE_LEVEL)
+		/// </summary>
+		public const string WAGE_LEVEL = "WAGE_LEVEL";
+
+		/// <summary>
+		/// 字段：操作时间(OPERATE_DATE)
+		/// </summary>
+		public const string OPERATE_DATE = "OPERATE_DATE";
+
+		/// <summary>
+		/// 字段：操作员内码(OPERATE_USERID)
+		/// </summary>
+		public const string OPERATE_USERID = "OPERATE_USERID";
+
+		/// <summary>
+		/// 字段：操作员姓名(OPERATE_USER)
+		/// </summary>
+		public const string OPERATE_USER = "OPERATE_USER";
+
+		/// <summary>
+		/// 字段：修改记录(MODIFY_RECORD)
+		/// </summary>
+		public const string MODIFY_RECORD = "MODIFY_RECORD";
+
+		/// <summary>
+		/// 字段：备注(SALARY_DESC)
+		/// </summary>
+		public const string SALARY_DESC = "SALARY_DESC";
+
+
+		/// <summary>
+		/// 字段注释：内码(SALARY_ID)
+		/// </summary>
+		public const string Comment_SALARY_ID = "内码";
+
+		/// <summary>
+		/// 字段注释：人员内码(STAFF_ID)
+		/// </summary>
+		public const string Comment_STAFF_ID = "人员内码";
+
+		/// <summary>
+		/// 字段注释：现任岗位(CURRENT_POSITION)
+		/// </summary>
+		public const string Comment_CURRENT_POSITION = "现任岗位";
+
+		/// <summary>
+		/// 字段注释：工资月度(MONTHLY_WAGES)
+		/// </summary>
+		public const string Comment_MONTHLY_WAGES = "工资月度";
+
+		/// <summary>
+		/// 字段注释：工资标识(WAGEMARK_ID)
+		/// </summary>
+		public const string Comment_WAGEMARK_ID = "工资标识";
+
+		/// <summary>
+		/// 字段注释：发放次数(PAY_TIMES)
+		/// </summary>
+		public const string Comment_PAY_TIMES = "发放次数";
+
+		/// <summary>
+		/// 字段注释：基本工资(BASE_PAY)
+		/// </summary>
+		public const string Comment_BASE_PAY = "基本工资";
+
+		/// <summary>
+		/// 字段注释：绩效工资(MERIT_PAY)
+		/// </summary>
+		public const string Comment_MERIT_PAY = "绩效工资";
+
+		/// <summary>
+		/// 字段注释：加班工资(OVERTIME_PAY)
+		/// </summary>
+		public const string Comment_OVERTIME_PAY = "加班工资";
+
+		/// <summary>
+		/// 字段注释：出勤天数(ATTENDANCE)
+		/// </summary>
+		public const string Comment_ATTENDANCE = "出勤天数";
+
+		/// <summary>
+		/// 字段注释：扣除缺勤工资(ABSENCE_PAY)
+		/// </summary>
+		public const string Comment_ABSENCE_PAY = "扣除缺勤工资";
+
+		/// <summary>
+		/// 字段注释：扣除其他工资(OTHER_PAY)
+		/// </summary>
+		public const string Comment_OTHER_PAY = "扣除其他工资";
+
+		/// <summary>
+		/// 字段注释：补贴福利(WELFARE_ALLOWANCE)
+		/// </summary>
+		public const string Comment_WELFARE_ALLOWANCE = "补贴福利";
+
+		/// <summary>
+		/// 字段注释：应发工资(WAGE_PAYABLE)
+		/// </summary>
+		public const string Comment_WAGE_PAYABLE = "应发工资";
+
+		/// <summary>
+		/// 字段注释：养老保险(ENDOWMENT_INSURANCE)
+		/// </summary>
+		public const string Comment_ENDOWMENT_INSURANCE = "养老保险";
+
+		/// <summary>
+		/// 字段注释：医疗保险(MEDICAL_INSURANCE)
+		/// </summary>
+		public const string Comment_MEDICAL_INSURANCE = "医疗保险";
+
+		/// <summary>
+		/// 字段注释：失业保险(UNEMPLOYMENT_INSURANCE)
+		/// </summary>
+		public const string Comment_UNEMPLOYMENT_INSURANCE = "失业保险";
+
+		/// <summary>
+		/// 字段注释：工伤保险(EMPLOYMENT_INJURY_INSURANCE)
+		/// </summary>
+		public const string Comment_EMPLOYMENT_INJURY_INSURANCE = "工伤保险";
+
+		/// <summary>
+		/// 字段注释：生育保险(MATERNITY_INSURANCE)
+		/// </summary>
+		public const string Comment_MATERNITY_INSURANCE = "生育保险";
+
+		/// <summary>
+		/// 字段注释：住房公积金(HOUSING_PROVIDENT_FUND)
+		/// </summary>
+		public const string Comment_HOUSING_PROVIDENT_FUND = "住房公积金";
+
+		/// <summary>
+		/// 字段注释：个人所得税(INDIVIDUAL_INCOME_TAX)
+		/// </summary>
+		public const string Comment_INDIVIDUAL_INCOME_TAX = "个人所得税";
+
+		/// <summary>
+		/// 字段注释：实发工资(REAL_WAGES)
+		/// </summary>
+		public const string Comment_REAL_WAGES = "实发工资";
+
+		/// <summary>
+		/// 字段注释：薪酬发放日期(RELEASEDATE)
+		/// </summary>
+		public const string Comment_RELEASEDATE = "薪酬发放日期";
+
+		/// <summary>
+		/// 字段注释：工资档级(WAGE_LEVEL)
+		/// </summary>
+		public const string Comment_WAGE_LEVEL = "工资档级";
+
+		/// <summary>
+		/// 字段注释：操作时间(OPERATE_DATE)
+		/// </summary>
+		public const string Comment_OPERATE_DATE = "操作时间";
+
+		/// <summary>
+		/// 字段注释：操作员内码(OPERATE_USERID)
+		/// </summary>
+		public const string Comment_OPERATE_USERID = "操作员内码";
+
+		/// <summary>
+		/// 字段注释：操作员姓名(OPERATE_USER)
+		/// </summary>
+		public const string Comment_OPERATE_USER = "操作员姓名";
+
+		/// <summary>
+		/// 字段注释：修改记录(MODIFY_RECORD)
+		/// </summary>
+		public const string Comment_MODIFY_RECORD = "修改记录";
+
+		/// <summary>
+		/// 字段注释：备注(SALARY_DESC)
+		/// </summary>
+		public const string Comment_SALARY_DESC = "备注";
+
+	}
+}
