@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.RealEstate_Extend;
+using System;
 using SuperMap.RealEstate.Personnel.Storage.Interface;
 
 namespace SuperMap.RealEstate.Personnel.Storage.Model

@@ -2,7 +2,6 @@ using System;
 namespace SuperMap.RealEstate.Personnel.Storage.Model
 {
     using SuperMap.RealEstate.Personnel.Storage.Interface;
-    using SuperMap.RealEstate.Personnel.Storage.Entity;
     using System.Runtime.Serialization;
     using System.Data.Common;
  	

@@ -1,7 +1,7 @@
 namespace SuperMap.RealEstate.Personnel.Storage.Model
 {
     using SuperMap.RealEstate.Personnel.Storage.Interface;
-    using SuperMap.RealEstate.Personnel.Storage.Entity;
+    using System;
     using System.Runtime.Serialization;
     using System.Data.Common;
  	
