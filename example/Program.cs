@@ -10,7 +10,7 @@ namespace Example
     {
         public static void Main()
         {
-            Console.OutputEncoding = System.Text.Encoding.UTF8;
+            Console.OutputEncoding = new System.Text.UTF8Encoding(false);
             var department = new DEPARTMENT { DEPARTMENT_NAME = "人事部", DEPARTMENT_PID = "-1", DEPARTMENT_VALID = "1", DEPARTMENT_INDEX = "1" };
             department.Insert();
             Console.WriteLine("Recorded department {0} with key {1}", department.DEPARTMENT_NAME, department.DEPARTMENT_ID);

@@ -65,6 +65,8 @@ namespace Personnel.Tests
                 .ToDictionary(p => p.Name, p => SampleOf(p.PropertyType));
             foreach (var value in values)
                 model.GetType().GetProperty(value.Key).SetValue(model, value.Value);
+            if (type.Namespace == typeof(H.STAFF).Namespace) // history keys are not unique: archived copies keep theirs
+                model.GetType().GetProperty(keyName).SetValue(model, new Random().Next(100000000, 200000000));
             record.Insert();
             values.Remove("CREATE_DATE"); // ASSESSMENTSCORE.Insert stamps it
             string key = record.KeyID;

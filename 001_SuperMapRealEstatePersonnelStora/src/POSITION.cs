@@ -124,6 +124,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
                             staff.WORK_EXPERIENCE = (string.IsNullOrEmpty(staff.WORK_EXPERIENCE) ? "" : staff.WORK_EXPERIENCE + ",\r\n")
                                 + this.APPOINTDISMISS_DATE.Value.ToString("yyyy.MM") + "-        " + variant + quasi_dept_name + curr_dept_name + rank.RANK_NAME;
                             staff.Update();
+                            additional.STAFF_ID = staff.STAFF_ID;
                             additional.ADDITIONAL_DEPT = this.QUASI_DEPT == null ? (int?)null : (int)this.QUASI_DEPT;
                             additional.ADDITIONAL_UNIT = this.QUASI_UNIT == null ? (int?)null : (int)this.QUASI_UNIT;
                             additional.ADDITIONAL_POSITION = int.Parse(this.QUASI_POST);

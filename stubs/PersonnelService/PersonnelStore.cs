@@ -1,25 +1,33 @@
 // The stand-in service's one generic implementation: each model X is stored in the table of its
-// TableSchema_X (Personnel's Interface namespace beside the Model namespace), one MariaDB
-// connection (and at most one transaction) per WCF session.
+// TableSchema_X (Personnel's Interface namespace beside the Model namespace). Each call takes a
+// pooled MariaDB connection; a session that begins a transaction keeps its own until it ends it.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using MySqlConnector;
 using SuperMap.RealEstate.ServiceModel;
 
 namespace PersonnelService
 {
-    public sealed class PersonnelStore : IDisposable
+    public sealed class PersonnelStore
     {
+        private static readonly ConcurrentDictionary<string, PersonnelStore> stores = new ConcurrentDictionary<string, PersonnelStore>();
+        private readonly ConcurrentDictionary<string, MySqlTransaction> transactions = new ConcurrentDictionary<string, MySqlTransaction>();
         private readonly string connectionString;
-        private MySqlConnection connection;
-        private MySqlTransaction transaction;
 
-        public PersonnelStore(string database)
+        /// <summary>The store of a database; each call runs on its own pooled connection, or on its session's transaction.</summary>
+        public static PersonnelStore Of(string database)
+        {
+            return stores.GetOrAdd(database, name => new PersonnelStore(name));
+        }
+
+        private PersonnelStore(string database)
         {
             var builder = new MySqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["MariaDB"].ConnectionString);
             builder.Database = database;
@@ -29,28 +37,40 @@ namespace PersonnelService
         /// <summary>Inserts the flagged columns (the key from the sequence when it is empty) and returns the stored row.</summary>
         public T Insert<T>(T model) where T : class, new()
         {
+            using (Session session = Open())
+                return Insert(session, model);
+        }
+
+        private T Insert<T>(Session session, T model) where T : class, new()
+        {
             Schema schema = Schema.Of(typeof(T));
             PropertyInfo key = typeof(T).GetProperty(schema.Key);
             if (key.GetValue(model) == null)
-                key.SetValue(model, Convert.ToInt32(Command("SELECT " + schema.Sequence + ".NEXTVAL FROM DUAL").ExecuteScalar()));
+                key.SetValue(model, Convert.ToInt32(session.Command("SELECT " + schema.Sequence + ".NEXTVAL FROM DUAL").ExecuteScalar()));
             List<string> columns = schema.Columns.Where(c => c == schema.Key || IsModified(model, c)).ToList();
-            MySqlCommand command = Command("INSERT INTO " + schema.Table + " (" + string.Join(", ", columns) +
+            MySqlCommand command = session.Command("INSERT INTO " + schema.Table + " (" + string.Join(", ", columns) +
                 ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")");
             for (int i = 0; i < columns.Count; i++)
                 command.Parameters.AddWithValue("@p" + i, typeof(T).GetProperty(columns[i]).GetValue(model) ?? DBNull.Value);
             command.ExecuteNonQuery();
-            return Search<T>(new[] { new SearchParameter(schema.Key, key.GetValue(model)) });
+            return Search<T>(session, new[] { new SearchParameter(schema.Key, key.GetValue(model)) });
         }
 
         /// <summary>Writes the flagged columns of the row with the model's key; true when a row was changed.</summary>
         public bool Update<T>(T model) where T : class, new()
         {
+            using (Session session = Open())
+                return Update(session, model);
+        }
+
+        private bool Update<T>(Session session, T model) where T : class, new()
+        {
             Schema schema = Schema.Of(typeof(T));
             List<string> columns = schema.Columns.Where(c => c != schema.Key && IsModified(model, c)).ToList();
             object key = typeof(T).GetProperty(schema.Key).GetValue(model);
             if (columns.Count == 0)
-                return Search<T>(new[] { new SearchParameter(schema.Key, key) }) != null;
-            MySqlCommand command = Command("UPDATE " + schema.Table + " SET " +
+                return Search<T>(session, new[] { new SearchParameter(schema.Key, key) }) != null;
+            MySqlCommand command = session.Command("UPDATE " + schema.Table + " SET " +
                 string.Join(", ", columns.Select((c, i) => c + " = @p" + i)) + " WHERE " + schema.Key + " = @key");
             for (int i = 0; i < columns.Count; i++)
                 command.Parameters.AddWithValue("@p" + i, typeof(T).GetProperty(columns[i]).GetValue(model) ?? DBNull.Value);
@@ -61,16 +81,25 @@ namespace PersonnelService
         public void Delete<T>(int key)
         {
             Schema schema = Schema.Of(typeof(T));
-            MySqlCommand command = Command("DELETE FROM " + schema.Table + " WHERE " + schema.Key + " = @key");
-            command.Parameters.AddWithValue("@key", key);
-            command.ExecuteNonQuery();
+            using (Session session = Open())
+            {
+                MySqlCommand command = session.Command("DELETE FROM " + schema.Table + " WHERE " + schema.Key + " = @key");
+                command.Parameters.AddWithValue("@key", key);
+                command.ExecuteNonQuery();
+            }
         }
 
         /// <summary>The first row matching all parameters, as a model with its Modify flags cleared; null when none.</summary>
         public T Search<T>(SearchParameter[] parameters) where T : class, new()
         {
+            using (Session session = Open())
+                return Search<T>(session, parameters);
+        }
+
+        private T Search<T>(Session session, SearchParameter[] parameters) where T : class, new()
+        {
             Schema schema = Schema.Of(typeof(T));
-            MySqlCommand command = Command("SELECT * FROM " + schema.Table + " WHERE 1 = 1");
+            MySqlCommand command = session.Command("SELECT * FROM " + schema.Table + " WHERE 1 = 1");
             for (int i = 0; i < parameters.Length; i++)
             {
                 string column = schema.Columns.FirstOrDefault(c => string.Equals(c, parameters[i].FieldName, StringComparison.OrdinalIgnoreCase));
@@ -108,62 +137,87 @@ namespace PersonnelService
         public DataSet ExecuteDataSet(string sqlString, Dictionary<string, object> parameters, int startRecord, int maxRecords)
         {
             DataSet dataSet = new DataSet();
-            using (var adapter = new MySqlDataAdapter(Command(sqlString, parameters)))
+            using (Session session = Open())
+            using (var adapter = new MySqlDataAdapter(session.Command(sqlString, parameters)))
                 adapter.Fill(dataSet, startRecord, maxRecords, "Table");
             return dataSet;
         }
 
         public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters, CommandType commandType)
         {
-            MySqlCommand command = Command(sqlString, parameters);
-            command.CommandType = commandType;
-            return command.ExecuteNonQuery();
+            using (Session session = Open())
+            {
+                MySqlCommand command = session.Command(sqlString, parameters);
+                command.CommandType = commandType;
+                return command.ExecuteNonQuery();
+            }
         }
 
         public void BeginTransaction()
         {
-            transaction = Connection.BeginTransaction();
+            var connection = new MySqlConnection(connectionString);
+            connection.Open();
+            transactions[OperationContext.Current.SessionId] = connection.BeginTransaction();
         }
 
         public void CommitTransaction()
         {
-            transaction.Commit();
-            transaction = null;
+            using (Session session = Open())
+                session.Transaction.Commit();
         }
 
         public void RollbackTransaction()
         {
-            transaction.Rollback();
-            transaction = null;
+            using (Session session = Open())
+                session.Transaction.Rollback();
         }
 
-        public void Dispose()
+        /// <summary>The current session's open transaction if it has one (ended by Commit/Rollback), else a new pooled connection.</summary>
+        private Session Open()
         {
-            if (connection != null)
-                connection.Dispose();
-        }
-
-        private MySqlConnection Connection
-        {
-            get
+            string id = OperationContext.Current.SessionId;
+            MySqlTransaction transaction;
+            if (transactions.TryGetValue(id, out transaction))
             {
-                if (connection == null)
+                MySqlConnection held = transaction.Connection;
+                return new Session(held, transaction, () =>
                 {
-                    connection = new MySqlConnection(connectionString);
-                    connection.Open();
-                }
-                return connection;
+                    if (transaction.Connection == null && transactions.TryRemove(id, out transaction))
+                        held.Dispose();
+                });
             }
+            var connection = new MySqlConnection(connectionString);
+            connection.Open();
+            return new Session(connection, null, connection.Dispose);
         }
 
-        private MySqlCommand Command(string sql, Dictionary<string, object> parameters = null)
+        private sealed class Session : IDisposable
         {
-            MySqlCommand command = new MySqlCommand(sql, Connection, transaction);
-            if (parameters != null)
-                foreach (KeyValuePair<string, object> parameter in parameters)
-                    command.Parameters.AddWithValue(parameter.Key.StartsWith("@", StringComparison.Ordinal) ? parameter.Key : "@" + parameter.Key,
-                        parameter.Value ?? DBNull.Value);
-            return command;
+            private readonly MySqlConnection connection;
+            private readonly Action release;
+            public readonly MySqlTransaction Transaction;
+
+            public Session(MySqlConnection connection, MySqlTransaction transaction, Action release)
+            {
+                this.connection = connection;
+                Transaction = transaction;
+                this.release = release;
+            }
+
+            public MySqlCommand Command(string sql, Dictionary<string, object> parameters = null)
+            {
+                MySqlCommand command = new MySqlCommand(sql, connection, Transaction);
+                if (parameters != null)
+                    foreach (KeyValuePair<string, object> parameter in parameters)
+                        command.Parameters.AddWithValue(parameter.Key.StartsWith("@", StringComparison.Ordinal) ? parameter.Key : "@" + parameter.Key,
+                            parameter.Value ?? DBNull.Value);
+                return command;
+            }
+
+            public void Dispose()
+            {
+                release();
+            }
         }
 
         private static bool IsModified(object model, string column)

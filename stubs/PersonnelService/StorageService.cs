@@ -12,12 +12,12 @@ using SuperMap.RealEstate.Personnel.Storage.Model;
 
 namespace PersonnelService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerSession, IncludeExceptionDetailInFaults = true)]
-    public class StorageService : SuperMap.RealEstate.Personnel.Storage.References.IService, IDisposable
+    // One instance for all sessions (Mono's per-session instance provider is not thread-safe);
+    // each call takes a pooled connection.
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+    public class StorageService : SuperMap.RealEstate.Personnel.Storage.References.IService
     {
-        private readonly PersonnelStore store = new PersonnelStore("PERSONNEL_STORAGE");
-
-        public void Dispose() => store.Dispose();
+        private static PersonnelStore store => PersonnelStore.Of("PERSONNEL_STORAGE");
 
         public void UpdateLogTransaction(ServiceLoggingInfo loggingInfo) => throw new NotSupportedException("UpdateLogTransaction");
         public DataSet GetLogDataInfo(string LogTransaction_KeyValue, short LogTransaction_Model, short LogTransaction_State) => throw new NotSupportedException("GetLogDataInfo");
