@@ -12,9 +12,9 @@ using SuperMap.RealEstate.Personnel.Storage.Model;
 
 namespace PersonnelService
 {
-    // One instance for all sessions (Mono's per-session instance provider is not thread-safe);
+    // A new instance a call: Mono's per-session and single-instance providers race between sessions;
     // each call takes a pooled connection.
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, IncludeExceptionDetailInFaults = true)]
     public class StorageService : SuperMap.RealEstate.Personnel.Storage.References.IService
     {
         private static PersonnelStore store => PersonnelStore.Of("PERSONNEL_STORAGE");
