@@ -77,7 +77,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
         public DataTable GetBindingDataSource_Role(string RankId, string obscureName)
         {
             // Single quotes are doubled so the name stays inside the LIKE literal.
-            string strobscure = string.IsNullOrEmpty(obscureName) ? "" : "and User_Name like '%" + obscureName.Replace("'", "''") + "%'";
+            string strobscure = string.IsNullOrEmpty(obscureName) ? "" : "and ROLE_NAME like '%" + obscureName.Replace("'", "''") + "%'";
             // RankId is parsed as a long first, so a non-numeric id throws before any query runs.
             string strRankId = long.Parse(RankId, NumberStyles.Integer, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
             // Ordered by role type, so the tree builder finds all roles of one type together.
