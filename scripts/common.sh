@@ -36,8 +36,11 @@ db_start() {
   done
   mariadb -uroot -S "$SOCKET" -e "CREATE USER IF NOT EXISTS 'personnel'@'127.0.0.1' IDENTIFIED BY 'personnel';
     GRANT ALL ON *.* TO 'personnel'@'127.0.0.1';"
-  for f in "$ROOT/db/personnel.sql" "$ROOT/stubs/db/oracle_functions.sql" "$ROOT/stubs/db/modules.sql"; do
+  for f in "$ROOT/db/personnel.sql" "$ROOT/stubs/db/modules.sql"; do
     mariadb -uroot -S "$SOCKET" --default-character-set=utf8mb4 < "$f"
+  done
+  for database in PERSONNEL_STORAGE PERSONNEL_HISTORY; do
+    mariadb -uroot -S "$SOCKET" "$database" < "$ROOT/stubs/db/oracle_functions.sql"
   done
 }
 
