@@ -17,7 +17,7 @@ namespace Personnel.Tests
         public void Process_instance_is_loaded_by_its_id_and_is_null_when_there_is_none()
         {
             int id = random.Next(100000000, 200000000);
-            StandInTables.Execute("WORKFLOW_INSTANCE", "INSERT INTO T_PROINST (PROINST_ID) VALUES (@p0)", id);
+            StandInTables.Insert("WORKFLOW_INSTANCE", "T_PROINST(PROINST_ID)", id);
 
             Assert.Equal(id, new PERSONNELPROINST { PROINST_ID = id }.ProInst.ProInst_ID);
             Assert.Null(new PERSONNELPROINST { PROINST_ID = id + 1 }.ProInst);
@@ -40,7 +40,7 @@ namespace Personnel.Tests
         public void Record_is_rendered_as_xml_with_dates_empty_values_and_dictionary_names()
         {
             int explainId = random.Next(100000000, 200000000);
-            StandInTables.Execute("PLATFORM_DICTIONARY", "INSERT INTO T_FIELDENUM (FIELDENUM_ID, FIELDEXPLAIN_ID, FIELDENUM_VALUE, FIELDENUM_NAME) VALUES (@p0, @p0, '2', '女')", explainId);
+            StandInTables.Insert("PLATFORM_DICTIONARY", "T_FIELDENUM(FIELDENUM_ID,FIELDEXPLAIN_ID,FIELDENUM_VALUE,FIELDENUM_NAME)", explainId, explainId, "2", "女");
             var dictionary = new Dictionary<string, string> { { "STAFF_SEX", explainId.ToString() } };
             var staff = new Model.STAFF { STAFF_NAME = "周八", STAFF_SEX = 2, STAFF_BIRTHDAY = new DateTime(1990, 3, 4), WORKDATE = DateTime.MinValue };
             var document = new XmlDocument();

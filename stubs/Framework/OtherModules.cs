@@ -23,7 +23,13 @@ namespace SuperMap.RealEstate.ServiceModel
             DbProviderFactory factory = DbProviderFactories.GetFactory(settings.ProviderName);
             using (DbConnection connection = factory.CreateConnection())
             {
-                connection.ConnectionString = settings.ConnectionString;
+                // Not enlisted in the ambient System.Transactions transaction: under Mono every WCF client open
+                // (NetTcpBinding's transaction-flow channel factory) leaves one on the thread that is never ended,
+                // and a connection enlisted in it keeps its first snapshot, so rows written later are not seen.
+                DbConnectionStringBuilder builder = factory.CreateConnectionStringBuilder();
+                builder.ConnectionString = settings.ConnectionString;
+                builder["AutoEnlist"] = false;
+                connection.ConnectionString = builder.ConnectionString;
                 connection.Open();
                 using (DbCommand command = connection.CreateCommand())
                 {
