@@ -15,25 +15,10 @@ namespace PersonnelService
     // A new instance a call: Mono's per-session and single-instance providers race between sessions;
     // each call takes a pooled connection.
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, IncludeExceptionDetailInFaults = true)]
-    public class StorageService : SuperMap.RealEstate.Personnel.Storage.References.IService
+    public class StorageService : ServiceBase, SuperMap.RealEstate.Personnel.Storage.References.IService
     {
-        private static PersonnelStore store => PersonnelStore.Of("PERSONNEL_STORAGE");
+        public StorageService() : base("PERSONNEL_STORAGE") { }
 
-        public void UpdateLogTransaction(ServiceLoggingInfo loggingInfo) => throw new NotSupportedException("UpdateLogTransaction");
-        public DataSet GetLogDataInfo(string LogTransaction_KeyValue, short LogTransaction_Model, short LogTransaction_State) => throw new NotSupportedException("GetLogDataInfo");
-        public long GetCurrLogTransactionID() => throw new NotSupportedException("GetCurrLogTransactionID");
-        public void RollBack_LogTransaction(long LogTransaction_ID) => throw new NotSupportedException("RollBack_LogTransaction");
-        public void RollBack_LogAction(long LogAction_ID) => throw new NotSupportedException("RollBack_LogAction");
-        public void RollBack_LogRowDetail(long LogRowDetail_ID) => throw new NotSupportedException("RollBack_LogRowDetail");
-        public void InitServiceLoggingInfo() => throw new NotSupportedException("InitServiceLoggingInfo");
-        public void BeginTransaction() => store.BeginTransaction();
-        public void CommitTransaction() => store.CommitTransaction();
-        public void RollbackTransaction() => store.RollbackTransaction();
-        public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters) => store.ExecuteNonQuery(sqlString, parameters, CommandType.Text);
-        public int ExecuteNonQuery1(string sqlString, Dictionary<string, object> parameters, CommandType commandtype) => store.ExecuteNonQuery(sqlString, parameters, commandtype);
-        public Dictionary<string, object> ExecuteProcedure(string sqlString, Dictionary<string, DataParameterKey> parameters) => throw new NotSupportedException("ExecuteProcedure");
-        public DataSet ExecuteDataSet(string sqlString, Dictionary<string, object> parameters, int startRecord, int maxRecords) => store.ExecuteDataSet(sqlString, parameters, startRecord, maxRecords);
-        public void ReleaseSession() => throw new NotSupportedException("ReleaseSession");
         public bool RANK_Update(RANK rANK, ServiceLoggingInfo loggingInfo) => store.Update(rANK);
         public void RANK_Delete(int rANK_ID, ServiceLoggingInfo loggingInfo) => store.Delete<RANK>(rANK_ID);
         public RANK RANK_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo) => store.Search<RANK>(parameters);
