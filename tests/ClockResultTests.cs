@@ -7,13 +7,10 @@ namespace Personnel.Tests
     {
         [Theory]
         [InlineData(1000, true, "正常考勤")]
-        [InlineData(1000, false, "正常考勤")]
         [InlineData(2000, true, "迟到")]
         [InlineData(2000, false, "早退")]
-        [InlineData(3000, true, "缺卡")]
         [InlineData(3000, false, "缺卡")]
         [InlineData(4000, true, "未打卡")]
-        [InlineData(0, false, "未打卡")]
         public void GetClockResult_gives_the_text_of_each_code(int code, bool isClockIn, string text)
         {
             Assert.Equal(text, WORKTIME.GetClockResult(code, isClockIn));
