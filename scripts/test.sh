@@ -9,9 +9,9 @@ db_start
 service_start
 # Mono's net.tcp listener now and then leaves a new connection unserved, and the client then waits
 # forever: a run that hangs (not one that fails) is tried again, with the service restarted.
-for attempt in 1 2 3; do
+for attempt in 1 2 3 4; do
   status=0
-  timeout --kill-after=10 180 dotnet test "$ROOT/tests/Personnel.Tests.csproj" --no-build -nologo "$@" || status=$?
+  timeout --kill-after=10 150 dotnet test "$ROOT/tests/Personnel.Tests.csproj" --no-build -nologo "$@" || status=$?
   [ $status -eq 124 ] || exit $status
   echo "The test run hung (attempt $attempt); restarting the service."
   pkill -f testhost.net48.exe || true
