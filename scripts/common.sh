@@ -1,6 +1,7 @@
 # Shared by start.sh and test.sh: installs what is missing, builds, and starts/stops MariaDB and
 # the stand-in Personnel service. Settings: DB_PORT must match the connection strings in
-# stubs/PersonnelService/App.config, example/App.config and tests/App.config (SERVICE_PORT likewise).
+# stubs/PersonnelService/App.config and example/App.config (which the tests share); the service's
+# ports are set in those two files.
 set -euo pipefail
 ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
 DB_PORT=13306

@@ -68,7 +68,8 @@ namespace Personnel.Tests
             if (type.Namespace == typeof(H.STAFF).Namespace) // history keys are not unique: archived copies keep theirs
                 model.GetType().GetProperty(keyName).SetValue(model, new Random().Next(100000000, 200000000));
             record.Insert();
-            values.Remove("CREATE_DATE"); // ASSESSMENTSCORE.Insert stamps it
+            if (type.Name == "ASSESSMENTSCORE")
+                values.Remove("CREATE_DATE"); // its Insert stamps it
             string key = record.KeyID;
             Assert.NotEqual("", key);
 

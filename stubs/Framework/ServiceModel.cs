@@ -122,16 +122,12 @@ namespace SuperMap.RealEstate.ServiceModel
 
         public bool Select(int key)
         {
-            TModel found = SearchModel(new[] { new SearchParameter(SchemaConstant("KeyFieldName"), key) });
-            if (found == null)
-                return false;
-            PropertyObject = found;
-            return true;
+            return Load(KeyParameter(key));
         }
 
         public bool Exists(int key)
         {
-            return SearchModel(new[] { new SearchParameter(SchemaConstant("KeyFieldName"), key) }) != null;
+            return SearchModel(KeyParameter(key)) != null;
         }
 
         public void Delete(int key)
@@ -148,11 +144,7 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             SearchParameter[] parameters = _searchParameters.ToArray();
             _searchParameters.Clear();
-            TModel found = SearchModel(parameters);
-            if (found == null)
-                return false;
-            PropertyObject = found;
-            return true;
+            return Load(parameters);
         }
 
         public DataTable FillDataTable(string whereSQLString, Dictionary<string, object> parameters = null)
@@ -223,6 +215,21 @@ namespace SuperMap.RealEstate.ServiceModel
         private TModel SearchModel(SearchParameter[] parameters)
         {
             return (TModel)Call(ModelName + "_Search", parameters, new ServiceLoggingInfo());
+        }
+
+        /// <summary>Loads the first model the search finds into PropertyObject; false when there is none.</summary>
+        private bool Load(SearchParameter[] parameters)
+        {
+            TModel found = SearchModel(parameters);
+            if (found == null)
+                return false;
+            PropertyObject = found;
+            return true;
+        }
+
+        private static SearchParameter[] KeyParameter(int key)
+        {
+            return new[] { new SearchParameter(SchemaConstant("KeyFieldName"), key) };
         }
 
         private static object ConvertTo(object value, Type type)

@@ -50,8 +50,7 @@ namespace PersonnelService
             List<string> columns = schema.Columns.Where(c => c == schema.Key || IsModified(model, c)).ToList();
             MySqlCommand command = session.Command("INSERT INTO " + schema.Table + " (" + string.Join(", ", columns) +
                 ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")");
-            for (int i = 0; i < columns.Count; i++)
-                command.Parameters.AddWithValue("@p" + i, typeof(T).GetProperty(columns[i]).GetValue(model) ?? DBNull.Value);
+            AddColumnValues(command, model, columns);
             command.ExecuteNonQuery();
             return Search<T>(session, new[] { new SearchParameter(schema.Key, key.GetValue(model)) });
         }
@@ -72,8 +71,7 @@ namespace PersonnelService
                 return Search<T>(session, new[] { new SearchParameter(schema.Key, key) }) != null;
             MySqlCommand command = session.Command("UPDATE " + schema.Table + " SET " +
                 string.Join(", ", columns.Select((c, i) => c + " = @p" + i)) + " WHERE " + schema.Key + " = @key");
-            for (int i = 0; i < columns.Count; i++)
-                command.Parameters.AddWithValue("@p" + i, typeof(T).GetProperty(columns[i]).GetValue(model) ?? DBNull.Value);
+            AddColumnValues(command, model, columns);
             command.Parameters.AddWithValue("@key", key);
             return command.ExecuteNonQuery() > 0;
         }
@@ -218,6 +216,13 @@ namespace PersonnelService
             {
                 release();
             }
+        }
+
+        /// <summary>Binds the model's value of each column as @p0, @p1, … in order.</summary>
+        private static void AddColumnValues(MySqlCommand command, object model, List<string> columns)
+        {
+            for (int i = 0; i < columns.Count; i++)
+                command.Parameters.AddWithValue("@p" + i, model.GetType().GetProperty(columns[i]).GetValue(model) ?? DBNull.Value);
         }
 
         private static bool IsModified(object model, string column)
