@@ -14,7 +14,6 @@ for attempt in 1 2 3 4; do
   timeout --kill-after=10 150 dotnet test "$ROOT/tests/Personnel.Tests.csproj" --no-build -nologo "$@" || status=$?
   [ $status -eq 124 ] || exit $status
   echo "The test run hung (attempt $attempt); restarting the service."
-  pkill -f testhost.net48.exe || true
   service_stop
   sleep 2
   service_start

@@ -82,6 +82,19 @@ namespace Personnel.Tests
             additional.AddSearchParameter("STAFF_ID", staff.STAFF_ID);
             Assert.True(additional.Search());
             Assert.Equal(accountant.RANK_ID, additional.ADDITIONAL_POSITION);
+
+            // Changing that part-time post replaces the whole item only, not another id that contains it.
+            string overlapping = "1" + accountant.RANK_ID;
+            partTime.ADDITIONAL_POSITION += "," + overlapping;
+            partTime.Update();
+            new POSITION
+            {
+                STAFF_ID = staff.STAFF_ID, POSITION_TYPE = 3, VARIANT_TYPE = 2, CURRENT_POSITION = accountant.RANK_ID.ToString(),
+                CURRENT_UNIT = (short)unit.DEPARTMENT_ID, CURRENT_DEPT = (short)department.DEPARTMENT_ID,
+                QUASI_UNIT = (short)unit.DEPARTMENT_ID, QUASI_DEPT = (short)department.DEPARTMENT_ID, QUASI_POST = head.RANK_ID.ToString(),
+                APPOINTDISMISS_DATE = new DateTime(2024, 7, 1),
+            }.Insert();
+            Assert.Equal(head.RANK_ID + "," + overlapping, Reload(staff.STAFF_ID).ADDITIONAL_POSITION);
         }
 
         [Fact]

@@ -147,7 +147,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
                             else
                             { //否则替换人员对应的附加职位
                                 staff.ADDITIONAL_POSITION =
-                                    string.IsNullOrEmpty(staff.ADDITIONAL_POSITION) ? this.QUASI_POST : staff.ADDITIONAL_POSITION.Replace(this.CURRENT_POSITION, this.QUASI_POST);
+                                    string.IsNullOrEmpty(staff.ADDITIONAL_POSITION) ? this.QUASI_POST : ("," + staff.ADDITIONAL_POSITION + ",").Replace("," + this.CURRENT_POSITION + ",", "," + this.QUASI_POST + ",").Trim(',');
                                 staff.WORK_EXPERIENCE = (string.IsNullOrEmpty(staff.WORK_EXPERIENCE) ? "" : staff.WORK_EXPERIENCE + ",\r\n")
                                     + (string.IsNullOrEmpty(this.APPOINTDISMISS_DATE.ToString()) ? DateTime.Now.ToString("yyyy.MM") : this.APPOINTDISMISS_DATE.ToString()) + "-        " + variant + quasi_dept_name + curr_dept_name + rank.RANK_NAME;
                                 staff.OPERATE_DATE = DateTime.Parse(string.IsNullOrEmpty(this.APPOINTDISMISS_DATE.ToString()) ? DateTime.Now.ToString("yyyy.MM") : this.APPOINTDISMISS_DATE.ToString());
