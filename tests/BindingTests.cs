@@ -199,6 +199,10 @@ namespace Personnel.Tests
             Assert.Equal("&nbsp;张三" + tag, leaf.Text);
             Assert.Equal(areas[0].NavigateUrl + "&STAFF_ID=" + zhang.STAFF_ID.ToEncrypt(), leaf.NavigateUrl);
 
+            var lazy = new TreeView();
+            CommonHelper.BindingServerpartTreeView_Enum(null, Id(type), "-1", lazy.Nodes, "", false, "M9", "", null, null, false, "/Area.aspx");
+            Assert.True(Single(lazy.Nodes).PopulateOnDemand); // its children load when it is opened
+
             var found = new TreeView();
             CommonHelper.BindingServerpartTreeView_Enum(null, Id(type), "-1", found.Nodes, "服务区B", false, "M9", "", null, null, true, "");
             TreeNode area = Single(Single(found.Nodes).ChildNodes);

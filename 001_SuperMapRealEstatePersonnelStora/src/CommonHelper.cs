@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
                         node.Expanded = true;
                     }
                 }
-                if (serverPart_id == "0" && node.ChildNodes.Count == 0)
+                if (serverPart_id == "0" && node.ChildNodes.Count == 0 && !node.PopulateOnDemand)
                 {
                     Nodes.Remove(node);
                 }
