@@ -49,10 +49,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<DATE> _Collection = new List<DATE>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (DATE _entity = new DATE(dataRow, this))
-                {
-                    _Collection.Add(_entity);
-                }
+                DATE _entity = new DATE(dataRow, this);
+                _Collection.Add(_entity);
             }
             return _Collection;
         }
