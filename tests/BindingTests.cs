@@ -132,6 +132,14 @@ namespace Personnel.Tests
             ids = Id(root.DEPARTMENT_ID);
             new SALARY().GetSubType(ref ids, Id(root.DEPARTMENT_ID), "", false, "0");
             Assert.Equal(root.DEPARTMENT_ID + "," + expected, ids);
+
+            DEPARTMENT quoted = Dept("O'Neil", desk.DEPARTMENT_ID);
+            ids = "";
+            new DEPARTMENT().GetSubType(ref ids, Id(desk.DEPARTMENT_ID), "O'Neil" + tag, false, "0");
+            Assert.Equal(Id(quoted.DEPARTMENT_ID), ids);
+            ids = "";
+            new SALARY().GetSubType(ref ids, Id(desk.DEPARTMENT_ID), "O'Neil" + tag, false, "0");
+            Assert.Equal(Id(quoted.DEPARTMENT_ID), ids);
         }
 
         [Fact]

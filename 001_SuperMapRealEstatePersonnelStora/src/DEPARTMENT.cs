@@ -84,8 +84,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.DEPARTMENT> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.DEPARTMENT>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                using (SuperMap.RealEstate.Personnel.Storage.Business.DEPARTMENT instance = new Business.DEPARTMENT(dataRow, this))
                 {
+                    SuperMap.RealEstate.Personnel.Storage.Business.DEPARTMENT instance = new Business.DEPARTMENT(dataRow, this);
                     instances.Add(instance);
                 }
             return instances;
@@ -350,7 +350,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             }
             // obscureName is used as a LIKE pattern at every level, so a child that does not match
             // stops the descent below it.
-            string sqlWhere = "DEPARTMENT_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND DEPARTMENT_NAME LIKE '" + obscureName + "'");
+            string sqlWhere = "DEPARTMENT_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND DEPARTMENT_NAME LIKE '" + obscureName.Replace("'", "''") + "'");
             DataRow[] rows = _SearchDataTable.Select(sqlWhere);
             // No children ends this branch and leaves RetString unchanged.
             if (rows.Length == 0)
