@@ -82,8 +82,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.INOUTRECORD> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.INOUTRECORD>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                using (SuperMap.RealEstate.Personnel.Storage.Business.INOUTRECORD instance = new Business.INOUTRECORD(dataRow, this))
                 {
+                    SuperMap.RealEstate.Personnel.Storage.Business.INOUTRECORD instance = new Business.INOUTRECORD(dataRow, this);
                     instances.Add(instance);
                 }
             return instances;
