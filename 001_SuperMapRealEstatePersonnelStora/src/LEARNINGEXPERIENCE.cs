@@ -77,10 +77,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             foreach (DataRow dr in dt.Rows)
             {
                 // This object is passed as outer for every loaded education record.
-                using (var item = new LEARNINGEXPERIENCE(dr, this))
-                {
-                    retList.Add(item);
-                }
+                var item = new LEARNINGEXPERIENCE(dr, this);
+                retList.Add(item);
             }
             // A new list on every call, one entry per row.
             return retList;
