@@ -64,10 +64,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             var collection = new List<SALARY>();
             foreach (DataRow row in FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (var item = new SALARY(row, this))
-                {
-                    collection.Add(item);
-                }
+                var item = new SALARY(row, this);
+                collection.Add(item);
             }
             return collection;
         }
