@@ -14,6 +14,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class SALARY : ISALARY, IModifySALARY
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// 数据操作时间
         /// </summary>
@@ -30,7 +46,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     _OPERATE_DATE = value;
                     // The flag is only ever raised by this setter, never cleared. It stays true
                     // even if the old value is later restored, until Modify_OPERATE_DATE is reset.
-                    _Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -64,7 +81,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    _Modify_OPERATE_USERID = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -96,7 +114,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
                     _OPERATE_USER = value;
-                    _Modify_OPERATE_USER = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USER = true;
                 }
             }
         }
@@ -158,7 +177,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARY_DESC != value)
                 {
                     _SALARY_DESC = value;
-                    _Modify_SALARY_DESC = true;
+                    if (!_deserializing)
+                        _Modify_SALARY_DESC = true;
                 }
             }
         }
@@ -228,7 +248,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARY_ID != value)
                 {
                     _SALARY_ID = value;
-                    _Modify_SALARY_ID = true;
+                    if (!_deserializing)
+                        _Modify_SALARY_ID = true;
                 }
                 // The cache is cleared even when the value is unchanged, so the next read of
                 // SALARY_ID_Encrypt always recomputes from the current id.
@@ -263,7 +284,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -355,7 +377,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGEMARK_ID != value)
                 {
                     _WAGEMARK_ID = value;
-                    _Modify_WAGEMARK_ID = true;
+                    if (!_deserializing)
+                        _Modify_WAGEMARK_ID = true;
                 }
             }
         }
@@ -385,7 +408,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_PAY_TIMES != value)
                 {
                     _PAY_TIMES = value;
-                    _Modify_PAY_TIMES = true;
+                    if (!_deserializing)
+                        _Modify_PAY_TIMES = true;
                 }
             }
         }
@@ -477,7 +501,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OVERTIME_PAY != value)
                 {
                     _OVERTIME_PAY = value;
-                    _Modify_OVERTIME_PAY = true;
+                    if (!_deserializing)
+                        _Modify_OVERTIME_PAY = true;
                 }
             }
         }
@@ -568,7 +593,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OTHER_PAY != value)
                 {
                     _OTHER_PAY = value;
-                    _Modify_OTHER_PAY = true;
+                    if (!_deserializing)
+                        _Modify_OTHER_PAY = true;
                 }
             }
         }
@@ -598,7 +624,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WELFARE_ALLOWANCE != value)
                 {
                     _WELFARE_ALLOWANCE = value;
-                    _Modify_WELFARE_ALLOWANCE = true;
+                    if (!_deserializing)
+                        _Modify_WELFARE_ALLOWANCE = true;
                 }
             }
         }
@@ -630,7 +657,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGE_PAYABLE != value)
                 {
                     _WAGE_PAYABLE = value;
-                    _Modify_WAGE_PAYABLE = true;
+                    if (!_deserializing)
+                        _Modify_WAGE_PAYABLE = true;
                 }
             }
         }
@@ -720,7 +748,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UNEMPLOYMENT_INSURANCE != value)
                 {
                     _UNEMPLOYMENT_INSURANCE = value;
-                    _Modify_UNEMPLOYMENT_INSURANCE = true;
+                    if (!_deserializing)
+                        _Modify_UNEMPLOYMENT_INSURANCE = true;
                 }
             }
         }
@@ -872,7 +901,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REAL_WAGES != value)
                 {
                     _REAL_WAGES = value;
-                    _Modify_REAL_WAGES = true;
+                    if (!_deserializing)
+                        _Modify_REAL_WAGES = true;
                 }
             }
         }
@@ -904,7 +934,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RELEASEDATE != value)
                 {
                     _RELEASEDATE = value;
-                    _Modify_RELEASEDATE = true;
+                    if (!_deserializing)
+                        _Modify_RELEASEDATE = true;
                 }
             }
         }
@@ -936,7 +967,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGE_LEVEL != value)
                 {
                     _WAGE_LEVEL = value;
-                    _Modify_WAGE_LEVEL = true;
+                    if (!_deserializing)
+                        _Modify_WAGE_LEVEL = true;
                 }
             }
         }
