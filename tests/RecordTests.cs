@@ -25,6 +25,10 @@ namespace Personnel.Tests
             Assert.Equal((short?)1, loaded.STAFF_STATE);
             Assert.Equal(new DateTime(1990, 3, 4), loaded.STAFF_BIRTHDAY);
 
+            var other = new S.STAFF { STAFF_ID = staff.STAFF_ID };
+            Assert.True(other.Select());
+            other.STAFF_INDEX = "6";
+            Assert.True(other.Update());
             loaded.STAFF_STATE = 2;
             Assert.True(loaded.Update());
             var found = new S.STAFF();
@@ -32,6 +36,7 @@ namespace Personnel.Tests
             Assert.True(found.Search());
             Assert.Equal(staff.STAFF_ID, found.STAFF_ID);
             Assert.Equal((short?)2, found.STAFF_STATE);
+            Assert.Equal("6", found.STAFF_INDEX); // loaded writes back only the column it changed
 
             List<S.STAFF> listed = new S.STAFF().FillCollection("WHERE STAFF_NAME = '" + name + "'");
             Assert.Equal(new[] { staff.STAFF_ID }, listed.Select(s => s.STAFF_ID));

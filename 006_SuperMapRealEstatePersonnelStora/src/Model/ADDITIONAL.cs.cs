@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class ADDITIONAL : IADDITIONAL, IModifyADDITIONAL
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// Encrypted form of ADDITIONAL_ID, serialized alongside it so the id can travel as text
         /// between services. The two properties must stay in sync: each setter updates or clears
@@ -98,7 +114,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        Modify_STAFF_ID = true;
                 }
             }
         }
@@ -208,7 +225,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_ID != value)
                 {
                     _OPERATE_ID = value;
-                    Modify_OPERATE_ID = true;
+                    if (!_deserializing)
+                        Modify_OPERATE_ID = true;
                 }
             }
         }
@@ -232,7 +250,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_NAME != value)
                 {
                     _OPERATE_NAME = value;
-                    Modify_OPERATE_NAME = true;
+                    if (!_deserializing)
+                        Modify_OPERATE_NAME = true;
                 }
             }
         }
@@ -254,7 +273,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        Modify_OPERATE_DATE = true;
                 }
             }
         }

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class APPLYAPPROVE : IAPPLYAPPROVE, IModifyAPPLYAPPROVE
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// Encrypted form of APPLYAPPROVE_ID for transfer as text. It is kept consistent with the
         /// numeric id: this setter decodes into the id's backing field, and the id setter clears
@@ -95,7 +111,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_PERSONNELPROINST_ID != value)
                 {
                     _PERSONNELPROINST_ID = value;
-                    Modify_PERSONNELPROINST_ID = true;
+                    if (!_deserializing)
+                        Modify_PERSONNELPROINST_ID = true;
                 }
             }
         }
@@ -207,7 +224,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        Modify_STAFF_ID = true;
                 }
             }
         }
@@ -229,7 +247,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    Modify_STAFF_NAME = true;
+                    if (!_deserializing)
+                        Modify_STAFF_NAME = true;
                 }
             }
         }

@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class APPROVED : IAPPROVED, IModifyAPPROVED
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private string _APPROVED_ID_Encrypt;
         [DataMember]
@@ -74,7 +90,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_PERSONNELPROINST_ID != value)
                 {
                     _PERSONNELPROINST_ID = value;
-                    _Modify_PERSONNELPROINST_ID = true;
+                    if (!_deserializing)
+                        _Modify_PERSONNELPROINST_ID = true;
                 }
             }
         }
@@ -98,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_PRODEF_ID != value)
                 {
                     _PRODEF_ID = value;
-                    _Modify_PRODEF_ID = true;
+                    if (!_deserializing)
+                        _Modify_PRODEF_ID = true;
                 }
             }
         }
@@ -194,7 +212,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -218,7 +237,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_deserializing)
+                        _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -362,7 +382,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_TIME_EFFICIENCY != value)
                 {
                     _TIME_EFFICIENCY = value;
-                    _Modify_TIME_EFFICIENCY = true;
+                    if (!_deserializing)
+                        _Modify_TIME_EFFICIENCY = true;
                 }
             }
         }

@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class ASSESSMENT : IASSESSMENT, IModifyASSESSMENT
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private string _ASSESSMENT_ID_Encrypt;
         [DataMember]
@@ -74,7 +90,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -194,7 +211,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_YEAR_ASSESSMENT != value)
                 {
                     _YEAR_ASSESSMENT = value;
-                    _Modify_YEAR_ASSESSMENT = true;
+                    if (!_deserializing)
+                        _Modify_YEAR_ASSESSMENT = true;
                 }
             }
         }
@@ -266,7 +284,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -290,7 +309,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    _Modify_OPERATE_USERID = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -314,7 +334,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
                     _OPERATE_USER = value;
-                    _Modify_OPERATE_USER = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USER = true;
                 }
             }
         }

@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
 	public class ASSESSMENTSCORE : IASSESSMENTSCORE, IModifyASSESSMENTSCORE
 	{
+		 // Members are read back in name order, so a flag can arrive before its value; while
+		 // reading, setters leave the flags exactly as they were serialized.
+		 private bool _deserializing;
+
+		 [OnDeserializing]
+		 private void OnDeserializing(StreamingContext context)
+		 {
+		 	_deserializing = true;
+		 }
+
+		 [OnDeserialized]
+		 private void OnDeserialized(StreamingContext context)
+		 {
+		 	_deserializing = false;
+		 }
+
 		 private string _ASSESSMENTSCORE_ID_Encrypt;
 		[DataMember]
 		public string ASSESSMENTSCORE_ID_Encrypt 
@@ -101,7 +117,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -136,7 +153,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_deserializing)
+						_Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -404,7 +422,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_UPDATE_STAFF_ID != value)
 				{
 					_UPDATE_STAFF_ID = value;
-					_Modify_UPDATE_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_UPDATE_STAFF_ID = true;
 				}
 			}
 		}
@@ -437,7 +456,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_UPDATE_STAFF_NAME != value)
 				{
 					_UPDATE_STAFF_NAME = value;
-					_Modify_UPDATE_STAFF_NAME = true;
+					if (!_deserializing)
+						_Modify_UPDATE_STAFF_NAME = true;
 				}
 			}
 		}
@@ -470,7 +490,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_UPDATE_DATE != value)
 				{
 					_UPDATE_DATE = value;
-					_Modify_UPDATE_DATE = true;
+					if (!_deserializing)
+						_Modify_UPDATE_DATE = true;
 				}
 			}
 		}

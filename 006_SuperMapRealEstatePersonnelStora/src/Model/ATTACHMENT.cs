@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
 	public class ATTACHMENT : IATTACHMENT, IModifyATTACHMENT
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		private int? _PROINST_ID;
 		[DataMember]
 		public int? PROINST_ID
@@ -26,7 +42,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_PROINST_ID != value)
 				{
 					_PROINST_ID = value;
-					_Modify_PROINST_ID = true;
+					if (!_deserializing)
+						_Modify_PROINST_ID = true;
 				}
 			}
 		}
@@ -129,7 +146,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_RELATION_ID != value)
 				{
 					_RELATION_ID = value;
-					_Modify_RELATION_ID = true;
+					if (!_deserializing)
+						_Modify_RELATION_ID = true;
 				}
 			}
 		}
@@ -164,7 +182,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_RELATION_TABLE != value)
 				{
 					_RELATION_TABLE = value;
-					_Modify_RELATION_TABLE = true;
+					if (!_deserializing)
+						_Modify_RELATION_TABLE = true;
 				}
 			}
 		}
@@ -197,7 +216,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -296,7 +316,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -329,7 +350,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -362,7 +384,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (temp_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}

@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class AUTOTYPESALARY : IAUTOTYPESALARY, IModifyAUTOTYPESALARY
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		/// <summary>
 		/// Cache of the encrypted key text. An empty or null value means it has not been built yet,
 		/// or it was cleared when the numeric key changed.
@@ -114,7 +130,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_POSITION_ID != value)
 				{
 					_POSITION_ID = value;
-					_Modify_POSITION_ID = true;
+					if (!_deserializing)
+						_Modify_POSITION_ID = true;
 				}
 			} 
 		}
@@ -146,7 +163,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_SALARY_NAME != value)
 				{
 					_SALARY_NAME = value;
-					_Modify_SALARY_NAME = true;
+					if (!_deserializing)
+						_Modify_SALARY_NAME = true;
 				}
 			} 
 		}
@@ -176,7 +194,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_SALARY_TYPE != value)
 				{
 					_SALARY_TYPE = value;
-					_Modify_SALARY_TYPE = true;
+					if (!_deserializing)
+						_Modify_SALARY_TYPE = true;
 				}
 			} 
 		}
@@ -208,7 +227,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_SALARY_AMOUNT != value)
 				{
 					_SALARY_AMOUNT = value;
-					_Modify_SALARY_AMOUNT = true;
+					if (!_deserializing)
+						_Modify_SALARY_AMOUNT = true;
 				}
 			} 
 		}
@@ -238,7 +258,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_SALARY_INDEX != value)
 				{
 					_SALARY_INDEX = value;
-					_Modify_SALARY_INDEX = true;
+					if (!_deserializing)
+						_Modify_SALARY_INDEX = true;
 				}
 			} 
 		}
@@ -270,7 +291,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			} 
 		}
@@ -300,7 +322,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			} 
 		}
@@ -330,7 +353,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			} 
 		}
@@ -360,7 +384,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_SALARY_DESC != value)
 				{
 					_SALARY_DESC = value;
-					_Modify_SALARY_DESC = true;
+					if (!_deserializing)
+						_Modify_SALARY_DESC = true;
 				}
 			} 
 		}

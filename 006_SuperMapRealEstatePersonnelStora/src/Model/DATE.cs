@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class DATE : IDATE, IModifyDATE
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		/// <summary>
 		/// Cache of the encrypted DATE_ID text. It is filled on first read and cleared whenever
 		/// DATE_ID is assigned.
@@ -168,7 +184,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_WEEKDAY != value)
 				{
 					_WEEKDAY = value;
-					_Modify_WEEKDAY = true;
+					if (!_deserializing)
+						_Modify_WEEKDAY = true;
 				}
 			} 
 		}

@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class DEPARTMENT : IDEPARTMENT, IModifyDEPARTMENT
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		/// <summary>
 		/// Cache of the encrypted DEPARTMENT_ID text. It is rebuilt lazily after the numeric key is
 		/// assigned.
@@ -320,7 +336,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			} 
 		}
@@ -350,7 +367,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			} 
 		}
@@ -380,7 +398,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			} 
 		}

@@ -9,6 +9,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [global::System.Runtime.Serialization.DataContractAttribute()]
     public class FAMILY : IFAMILY,IModifyFAMILY
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         #region IFAMILY
 		
@@ -237,7 +253,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_POLITICAL_VISAGE != value)
                 {
 					_POLITICAL_VISAGE = value;
-					_Modify_POLITICAL_VISAGE=true;
+					if (!_deserializing)
+						_Modify_POLITICAL_VISAGE=true;
 				}
 			}
 		}
@@ -348,7 +365,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE=true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE=true;
 				}
 			}
 		}
@@ -385,7 +403,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID=true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID=true;
 				}
 			}
 		}
@@ -422,7 +441,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER=true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER=true;
 				}
 			}
 		}
@@ -583,7 +603,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
 					_STAFF_ID = value;
-					_Modify_STAFF_ID=true;
+					if (!_deserializing)
+						_Modify_STAFF_ID=true;
 				}
 			}
 		}

@@ -9,6 +9,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [global::System.Runtime.Serialization.DataContractAttribute()]
     public class FILESINFO : IFILESINFO,IModifyFILESINFO
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         #region IFILESINFO
 
@@ -110,7 +126,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
 					_STAFF_ID = value;
-					_Modify_STAFF_ID=true;
+					if (!_deserializing)
+						_Modify_STAFF_ID=true;
 				}
 			}
 		}
@@ -383,7 +400,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE=true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE=true;
 				}
 			}
 		}
@@ -420,7 +438,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID=true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID=true;
 				}
 			}
 		}
@@ -457,7 +476,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER=true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER=true;
 				}
 			}
 		}
@@ -494,7 +514,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_PERSONNELFILES_DESC != value)
                 {
 					_PERSONNELFILES_DESC = value;
-					_Modify_PERSONNELFILES_DESC=true;
+					if (!_deserializing)
+						_Modify_PERSONNELFILES_DESC=true;
 				}
 			}
 		}

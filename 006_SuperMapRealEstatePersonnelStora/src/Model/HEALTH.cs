@@ -9,6 +9,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [global::System.Runtime.Serialization.DataContractAttribute()]
     public class HEALTH : IHEALTH,IModifyHEALTH
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         #region IHEALTH
 
@@ -110,7 +126,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
 					_STAFF_ID = value;
-					_Modify_STAFF_ID=true;
+					if (!_deserializing)
+						_Modify_STAFF_ID=true;
 				}
 			}
 		}
@@ -262,7 +279,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE=true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE=true;
 				}
 			}
 		}
@@ -299,7 +317,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID=true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID=true;
 				}
 			}
 		}
@@ -336,7 +355,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER=true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER=true;
 				}
 			}
 		}

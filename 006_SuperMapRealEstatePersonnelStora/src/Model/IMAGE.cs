@@ -13,6 +13,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class IMAGE : IIMAGE , IModifyIMAGE
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// Cached encrypted form of _IMAGE_ID. Null or empty means "not computed yet", not "no
         /// key".
@@ -217,7 +233,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_TABLE_ID != value)
                 {
                     _TABLE_ID = value;
-                    _Modify_TABLE_ID = true;
+                    if (!_deserializing)
+                        _Modify_TABLE_ID = true;
                 }
             }
         }
@@ -251,7 +268,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_TABLE_NAME != value)
                 {
                     _TABLE_NAME = value;
-                    _Modify_TABLE_NAME = true;
+                    if (!_deserializing)
+                        _Modify_TABLE_NAME = true;
                 }
             }
         }

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class INOUTRECORD : IINOUTRECORD , IModifyINOUTRECORD
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// Cached encrypted form of _INOUTRECORD_ID. Null or empty means it will be rebuilt from
         /// the numeric key on the next read.
@@ -110,7 +126,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -274,7 +291,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_VISIT_TIME != value)
                 {
                     _VISIT_TIME = value;
-                    _Modify_VISIT_TIME = true;
+                    if (!_deserializing)
+                        _Modify_VISIT_TIME = true;
                 }
             }
         }
@@ -340,7 +358,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RETURN_TIME != value)
                 {
                     _RETURN_TIME = value;
-                    _Modify_RETURN_TIME = true;
+                    if (!_deserializing)
+                        _Modify_RETURN_TIME = true;
                 }
             }
         }
@@ -375,7 +394,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OUT_DAYS != value)
                 {
                     _OUT_DAYS = value;
-                    _Modify_OUT_DAYS = true;
+                    if (!_deserializing)
+                        _Modify_OUT_DAYS = true;
                 }
             }
         }
@@ -441,7 +461,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -475,7 +496,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    _Modify_OPERATE_USERID = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -507,7 +529,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
                     _OPERATE_USER = value;
-                    _Modify_OPERATE_USER = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USER = true;
                 }
             }
         }

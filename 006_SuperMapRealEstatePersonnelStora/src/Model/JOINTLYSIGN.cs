@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class JOINTLYSIGN : IJOINTLYSIGN , IModifyJOINTLYSIGN
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// Cached encrypted form of _JOINTLYSIGN_ID. Null or empty triggers recomputation in the
         /// getter.
@@ -107,7 +123,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_PERSONNELPROINST_ID != value)
                 {
                     _PERSONNELPROINST_ID = value;
-                    _Modify_PERSONNELPROINST_ID = true;
+                    if (!_deserializing)
+                        _Modify_PERSONNELPROINST_ID = true;
                 }
             }
         }
@@ -171,7 +188,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_TENDER_ID != value)
                 {
                     _TENDER_ID = value;
-                    _Modify_TENDER_ID = true;
+                    if (!_deserializing)
+                        _Modify_TENDER_ID = true;
                 }
             }
         }
@@ -303,7 +321,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_USER_IDS != value)
                 {
                     _USER_IDS = value;
-                    _Modify_USER_IDS = true;
+                    if (!_deserializing)
+                        _Modify_USER_IDS = true;
                 }
             }
         }
@@ -335,7 +354,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_USER_NAMES != value)
                 {
                     _USER_NAMES = value;
-                    _Modify_USER_NAMES = true;
+                    if (!_deserializing)
+                        _Modify_USER_NAMES = true;
                 }
             }
         }

@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class KPILEVELSCORE : IKPILEVELSCORE, IModifyKPILEVELSCORE
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private string _KPILEVELSCORE_ID_Encrypt;
         [DataMember]
@@ -242,7 +258,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UPDATE_STAFF_ID != value)
                 {
                     _UPDATE_STAFF_ID = value;
-                    _Modify_UPDATE_STAFF_ID = true;
+                    if (!_deserializing)
+                        _Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -266,7 +283,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UPDATE_STAFF_NAME != value)
                 {
                     _UPDATE_STAFF_NAME = value;
-                    _Modify_UPDATE_STAFF_NAME = true;
+                    if (!_deserializing)
+                        _Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -290,7 +308,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UPDATE_DATE != value)
                 {
                     _UPDATE_DATE = value;
-                    _Modify_UPDATE_DATE = true;
+                    if (!_deserializing)
+                        _Modify_UPDATE_DATE = true;
                 }
             }
         }

@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class LEARNINGEXPERIENCE : ILEARNINGEXPERIENCE, IModifyLEARNINGEXPERIENCE
 	{
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         #region 
         /// <summary>
         /// 老字段  ,码尺存储
@@ -75,7 +91,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 // whitespace does.
                 if( _REPORT_COMPANY!=value)
                 {
-                    _REPORT_COMPANY = value; _Modify_REPORT_COMPANY= true;
+                    _REPORT_COMPANY = value; if (!_deserializing) _Modify_REPORT_COMPANY= true;
                 }
                 
             }
@@ -240,7 +256,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 // true after the second.
                 if( _STAFF_ID!=value)
                 {
-                    _STAFF_ID = value; _Modify_STAFF_ID= true;
+                    _STAFF_ID = value; if (!_deserializing) _Modify_STAFF_ID= true;
                 }
                 
             }
@@ -701,7 +717,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             set {
                 if( _TECHNICAL_POSITION!=value)
                 {
-                    _TECHNICAL_POSITION = value; _Modify_TECHNICAL_POSITION= true;
+                    _TECHNICAL_POSITION = value; if (!_deserializing) _Modify_TECHNICAL_POSITION= true;
                 }
                 
             }
@@ -739,7 +755,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             set {
                 if( _SKILL_CLASS!=value)
                 {
-                    _SKILL_CLASS = value; _Modify_SKILL_CLASS= true;
+                    _SKILL_CLASS = value; if (!_deserializing) _Modify_SKILL_CLASS= true;
                 }
                 
             }
@@ -971,7 +987,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 // Any string, including null, is stored and flagged when it differs.
                 if( _QUALIFICATION_CERTIFICATE!=value)
                 {
-                    _QUALIFICATION_CERTIFICATE = value; _Modify_QUALIFICATION_CERTIFICATE= true;
+                    _QUALIFICATION_CERTIFICATE = value; if (!_deserializing) _Modify_QUALIFICATION_CERTIFICATE= true;
                 }
                 
             }
@@ -1009,7 +1025,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             set {
                 if( _QUALIFICATION_LEVEL!=value)
                 {
-                    _QUALIFICATION_LEVEL = value; _Modify_QUALIFICATION_LEVEL= true;
+                    _QUALIFICATION_LEVEL = value; if (!_deserializing) _Modify_QUALIFICATION_LEVEL= true;
                 }
                 
             }
@@ -1047,7 +1063,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             set {
                 if( _QUALIFICATION_DATE!=value)
                 {
-                    _QUALIFICATION_DATE = value; _Modify_QUALIFICATION_DATE= true;
+                    _QUALIFICATION_DATE = value; if (!_deserializing) _Modify_QUALIFICATION_DATE= true;
                 }
                 
             }
@@ -1087,7 +1103,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 // assigns it, like every other field.
                 if( _OPERATE_DATE!=value)
                 {
-                    _OPERATE_DATE = value; _Modify_OPERATE_DATE= true;
+                    _OPERATE_DATE = value; if (!_deserializing) _Modify_OPERATE_DATE= true;
                 }
                 
             }
@@ -1127,7 +1143,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 // update or flag the other.
                 if( _OPERATE_USERID!=value)
                 {
-                    _OPERATE_USERID = value; _Modify_OPERATE_USERID= true;
+                    _OPERATE_USERID = value; if (!_deserializing) _Modify_OPERATE_USERID= true;
                 }
                 
             }
@@ -1165,7 +1181,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             set {
                 if( _OPERATE_USER!=value)
                 {
-                    _OPERATE_USER = value; _Modify_OPERATE_USER= true;
+                    _OPERATE_USER = value; if (!_deserializing) _Modify_OPERATE_USER= true;
                 }
                 
             }

@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract()]
     public class PASSPORT : IPASSPORT, IModifyPASSPORT
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         #region 属性
 
         /// <summary>
@@ -62,7 +78,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return _PASSPORT_ID; }
             // The cache is cleared even when the value is unchanged, so the next read of
             // PASSPORT_ID_Encrypt encrypts again. The flag is raised only on a real change.
-            set { if (_PASSPORT_ID != value) { _PASSPORT_ID = value; _Modify_PASSPORT_ID = true; } _PASSPORT_ID_Encrypt = null; }
+            set { if (_PASSPORT_ID != value) { _PASSPORT_ID = value; if (!_deserializing) _Modify_PASSPORT_ID = true; } _PASSPORT_ID_Encrypt = null; }
         }
 
         private bool _Modify_PASSPORT_ID;
@@ -86,7 +102,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return _STAFF_ID; }
             // Nullable comparison applies here: null to null is no change, and null to any number
             // counts as a change.
-            set { if (_STAFF_ID != value) { _STAFF_ID = value; _Modify_STAFF_ID = true; } }
+            set { if (_STAFF_ID != value) { _STAFF_ID = value; if (!_deserializing) _Modify_STAFF_ID = true; } }
         }
 
         private bool _Modify_STAFF_ID;
@@ -105,7 +121,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         {
             get { return _PASSPORT_STATE; }
             // The pass state is an integer code, and the shown code gives no fixed range for it.
-            set { if (_PASSPORT_STATE != value) { _PASSPORT_STATE = value; _Modify_PASSPORT_STATE = true; } }
+            set { if (_PASSPORT_STATE != value) { _PASSPORT_STATE = value; if (!_deserializing) _Modify_PASSPORT_STATE = true; } }
         }
 
         private bool _Modify_PASSPORT_STATE;
@@ -123,7 +139,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public Int32? PASSPORT_TYPE
         {
             get { return _PASSPORT_TYPE; }
-            set { if (_PASSPORT_TYPE != value) { _PASSPORT_TYPE = value; _Modify_PASSPORT_TYPE = true; } }
+            set { if (_PASSPORT_TYPE != value) { _PASSPORT_TYPE = value; if (!_deserializing) _Modify_PASSPORT_TYPE = true; } }
         }
 
         private bool _Modify_PASSPORT_TYPE;
@@ -143,7 +159,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return _PASSPORT_NUM; }
             // This is an ordinal string comparison. An empty string and null differ, so changing
             // one into the other raises the flag.
-            set { if (_PASSPORT_NUM != value) { _PASSPORT_NUM = value; _Modify_PASSPORT_NUM = true; } }
+            set { if (_PASSPORT_NUM != value) { _PASSPORT_NUM = value; if (!_deserializing) _Modify_PASSPORT_NUM = true; } }
         }
 
         private bool _Modify_PASSPORT_NUM;
@@ -218,7 +234,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         {
             get { return _OPERATE_DATE; }
             // Assigning the same operation time again leaves Modify_OPERATE_DATE as it was.
-            set { if (_OPERATE_DATE != value) { _OPERATE_DATE = value; _Modify_OPERATE_DATE = true; } }
+            set { if (_OPERATE_DATE != value) { _OPERATE_DATE = value; if (!_deserializing) _Modify_OPERATE_DATE = true; } }
         }
 
         private bool _Modify_OPERATE_DATE;
@@ -236,7 +252,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public Int32? OPERATE_USERID
         {
             get { return _OPERATE_USERID; }
-            set { if (_OPERATE_USERID != value) { _OPERATE_USERID = value; _Modify_OPERATE_USERID = true; } }
+            set { if (_OPERATE_USERID != value) { _OPERATE_USERID = value; if (!_deserializing) _Modify_OPERATE_USERID = true; } }
         }
 
         private bool _Modify_OPERATE_USERID;
@@ -254,7 +270,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string OPERATE_USER
         {
             get { return _OPERATE_USER; }
-            set { if (_OPERATE_USER != value) { _OPERATE_USER = value; _Modify_OPERATE_USER = true; } }
+            set { if (_OPERATE_USER != value) { _OPERATE_USER = value; if (!_deserializing) _Modify_OPERATE_USER = true; } }
         }
 
         private bool _Modify_OPERATE_USER;

@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract()]
     public class PERSONNELFILES : IPERSONNELFILES, IModifyPERSONNELFILES
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         #region 属性
 
         /// <summary>
@@ -60,7 +76,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return _PERSONNELFILES_ID; }
             // The cache is cleared even on an unchanged assignment, so the encrypted form is
             // recomputed on the next read. The flag is raised only when the value really changes.
-            set { if (_PERSONNELFILES_ID != value) { _PERSONNELFILES_ID = value; _Modify_PERSONNELFILES_ID = true; } _PERSONNELFILES_ID_Encrypt = null; }
+            set { if (_PERSONNELFILES_ID != value) { _PERSONNELFILES_ID = value; if (!_deserializing) _Modify_PERSONNELFILES_ID = true; } _PERSONNELFILES_ID_Encrypt = null; }
         }
 
         private bool _Modify_PERSONNELFILES_ID;
@@ -82,7 +98,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string PERSONNELFILES_CODE
         {
             get { return _PERSONNELFILES_CODE; }
-            set { if (_PERSONNELFILES_CODE != value) { _PERSONNELFILES_CODE = value; _Modify_PERSONNELFILES_CODE = true; } }
+            set { if (_PERSONNELFILES_CODE != value) { _PERSONNELFILES_CODE = value; if (!_deserializing) _Modify_PERSONNELFILES_CODE = true; } }
         }
 
         private bool _Modify_PERSONNELFILES_CODE;
@@ -100,7 +116,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public Int32? STAFF_ID
         {
             get { return _STAFF_ID; }
-            set { if (_STAFF_ID != value) { _STAFF_ID = value; _Modify_STAFF_ID = true; } }
+            set { if (_STAFF_ID != value) { _STAFF_ID = value; if (!_deserializing) _Modify_STAFF_ID = true; } }
         }
 
         private bool _Modify_STAFF_ID;
@@ -145,7 +161,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return _PERSONNELFILES_TYPE; }
             // Int16? equality treats null as different from 0, so setting 0 on a new record raises
             // the flag.
-            set { if (_PERSONNELFILES_TYPE != value) { _PERSONNELFILES_TYPE = value; _Modify_PERSONNELFILES_TYPE = true; } }
+            set { if (_PERSONNELFILES_TYPE != value) { _PERSONNELFILES_TYPE = value; if (!_deserializing) _Modify_PERSONNELFILES_TYPE = true; } }
         }
 
         private bool _Modify_PERSONNELFILES_TYPE;
@@ -183,7 +199,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public DateTime? OUTDATE
         {
             get { return _OUTDATE; }
-            set { if (_OUTDATE != value) { _OUTDATE = value; _Modify_OUTDATE = true; } }
+            set { if (_OUTDATE != value) { _OUTDATE = value; if (!_deserializing) _Modify_OUTDATE = true; } }
         }
 
         private bool _Modify_OUTDATE;
@@ -203,7 +219,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return _OUTREASON; }
             // An empty string and null are different values, so changing one into the other raises
             // Modify_OUTREASON.
-            set { if (_OUTREASON != value) { _OUTREASON = value; _Modify_OUTREASON = true; } }
+            set { if (_OUTREASON != value) { _OUTREASON = value; if (!_deserializing) _Modify_OUTREASON = true; } }
         }
 
         private bool _Modify_OUTREASON;
@@ -221,7 +237,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string TRANSFERRED_UNIT
         {
             get { return _TRANSFERRED_UNIT; }
-            set { if (_TRANSFERRED_UNIT != value) { _TRANSFERRED_UNIT = value; _Modify_TRANSFERRED_UNIT = true; } }
+            set { if (_TRANSFERRED_UNIT != value) { _TRANSFERRED_UNIT = value; if (!_deserializing) _Modify_TRANSFERRED_UNIT = true; } }
         }
 
         private bool _Modify_TRANSFERRED_UNIT;
@@ -242,7 +258,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public Int16? OUTTYPE
         {
             get { return _OUTTYPE; }
-            set { if (_OUTTYPE != value) { _OUTTYPE = value; _Modify_OUTTYPE = true; } }
+            set { if (_OUTTYPE != value) { _OUTTYPE = value; if (!_deserializing) _Modify_OUTTYPE = true; } }
         }
 
         private bool _Modify_OUTTYPE;
@@ -263,7 +279,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public Int16? TRANSFER_FORM
         {
             get { return _TRANSFER_FORM; }
-            set { if (_TRANSFER_FORM != value) { _TRANSFER_FORM = value; _Modify_TRANSFER_FORM = true; } }
+            set { if (_TRANSFER_FORM != value) { _TRANSFER_FORM = value; if (!_deserializing) _Modify_TRANSFER_FORM = true; } }
         }
 
         private bool _Modify_TRANSFER_FORM;
@@ -281,7 +297,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string RECIPIENT
         {
             get { return _RECIPIENT; }
-            set { if (_RECIPIENT != value) { _RECIPIENT = value; _Modify_RECIPIENT = true; } }
+            set { if (_RECIPIENT != value) { _RECIPIENT = value; if (!_deserializing) _Modify_RECIPIENT = true; } }
         }
 
         private bool _Modify_RECIPIENT;
@@ -301,7 +317,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return _OPERATE_DATE; }
             // The flag is set only on a real change. Assigning an equal time leaves
             // Modify_OPERATE_DATE unchanged.
-            set { if (_OPERATE_DATE != value) { _OPERATE_DATE = value; _Modify_OPERATE_DATE = true; } }
+            set { if (_OPERATE_DATE != value) { _OPERATE_DATE = value; if (!_deserializing) _Modify_OPERATE_DATE = true; } }
         }
 
         private bool _Modify_OPERATE_DATE;
@@ -321,7 +337,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return _OPERATE_USERID; }
             // A null operator ID differs from any number, so the first non-null assignment always
             // raises the flag.
-            set { if (_OPERATE_USERID != value) { _OPERATE_USERID = value; _Modify_OPERATE_USERID = true; } }
+            set { if (_OPERATE_USERID != value) { _OPERATE_USERID = value; if (!_deserializing) _Modify_OPERATE_USERID = true; } }
         }
 
         private bool _Modify_OPERATE_USERID;
@@ -339,7 +355,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string OPERATE_USER
         {
             get { return _OPERATE_USER; }
-            set { if (_OPERATE_USER != value) { _OPERATE_USER = value; _Modify_OPERATE_USER = true; } }
+            set { if (_OPERATE_USER != value) { _OPERATE_USER = value; if (!_deserializing) _Modify_OPERATE_USER = true; } }
         }
 
         private bool _Modify_OPERATE_USER;
@@ -357,7 +373,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string PERSONNELFILES_DESC
         {
             get { return _PERSONNELFILES_DESC; }
-            set { if (_PERSONNELFILES_DESC != value) { _PERSONNELFILES_DESC = value; _Modify_PERSONNELFILES_DESC = true; } }
+            set { if (_PERSONNELFILES_DESC != value) { _PERSONNELFILES_DESC = value; if (!_deserializing) _Modify_PERSONNELFILES_DESC = true; } }
         }
 
         private bool _Modify_PERSONNELFILES_DESC;

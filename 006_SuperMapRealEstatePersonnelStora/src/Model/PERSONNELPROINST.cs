@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class PERSONNELPROINST : IPERSONNELPROINST,IModifyPERSONNELPROINST
 	{
+// Members are read back in name order, so a flag can arrive before its value; while
+// reading, setters leave the flags exactly as they were serialized.
+private bool _deserializing;
+
+[global::System.Runtime.Serialization.OnDeserializing]
+private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+{
+    _deserializing = true;
+}
+
+[global::System.Runtime.Serialization.OnDeserialized]
+private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+{
+    _deserializing = false;
+}
+
 		
 /// <summary>
 /// Cached encrypted form of PERSONNELPROINST_ID. Null or empty means "not computed yet"; the getter
@@ -72,7 +88,8 @@ public int? PERSONNELPROINST_ID
 			_PERSONNELPROINST_ID = value;
 			// The flag only ever goes true here; clearing it after a save is left to whoever sets
 			// Modify_PERSONNELPROINST_ID.
-			_Modify_PERSONNELPROINST_ID = true;
+			if (!_deserializing)
+				_Modify_PERSONNELPROINST_ID = true;
         }
 		
 		// Runs even when the value is unchanged, so any assignment drops the cached encrypted text
@@ -106,7 +123,8 @@ public int? PROINST_ID
 		if( _PROINST_ID != value)
 		{
 			_PROINST_ID = value;
-			_Modify_PROINST_ID = true;
+			if (!_deserializing)
+				_Modify_PROINST_ID = true;
         }
     }
 }
@@ -134,7 +152,8 @@ public int? PRODEF_ID
 		if( _PRODEF_ID != value)
 		{
 			_PRODEF_ID = value;
-			_Modify_PRODEF_ID = true;
+			if (!_deserializing)
+				_Modify_PRODEF_ID = true;
         }
     }
 }
@@ -248,7 +267,8 @@ public int? STAFF_ID
 		if( _STAFF_ID != value)
 		{
 			_STAFF_ID = value;
-			_Modify_STAFF_ID = true;
+			if (!_deserializing)
+				_Modify_STAFF_ID = true;
         }
     }
 }
@@ -276,7 +296,8 @@ public string STAFF_NAME
 		if( _STAFF_NAME != value)
 		{
 			_STAFF_NAME = value;
-			_Modify_STAFF_NAME = true;
+			if (!_deserializing)
+				_Modify_STAFF_NAME = true;
         }
     }
 }
@@ -360,7 +381,8 @@ public int? NOWSTAFF_ID
 		if( _NOWSTAFF_ID != value)
 		{
 			_NOWSTAFF_ID = value;
-			_Modify_NOWSTAFF_ID = true;
+			if (!_deserializing)
+				_Modify_NOWSTAFF_ID = true;
         }
     }
 }
@@ -388,7 +410,8 @@ public string NOWSTAFF_NAME
 		if( _NOWSTAFF_NAME != value)
 		{
 			_NOWSTAFF_NAME = value;
-			_Modify_NOWSTAFF_NAME = true;
+			if (!_deserializing)
+				_Modify_NOWSTAFF_NAME = true;
         }
     }
 }
@@ -419,7 +442,8 @@ public string NOWACTDEF_IDS
 		if( _NOWACTDEF_IDS != value)
 		{
 			_NOWACTDEF_IDS = value;
-			_Modify_NOWACTDEF_IDS = true;
+			if (!_deserializing)
+				_Modify_NOWACTDEF_IDS = true;
         }
     }
 }
@@ -449,7 +473,8 @@ public DateTime? PERSONNELPROINST_CREATEDATE
 		if( _PERSONNELPROINST_CREATEDATE != value)
 		{
 			_PERSONNELPROINST_CREATEDATE = value;
-			_Modify_PERSONNELPROINST_CREATEDATE = true;
+			if (!_deserializing)
+				_Modify_PERSONNELPROINST_CREATEDATE = true;
         }
     }
 }
@@ -477,7 +502,8 @@ public DateTime? PERSONNELPROINST_ENDDATE
 		if( _PERSONNELPROINST_ENDDATE != value)
 		{
 			_PERSONNELPROINST_ENDDATE = value;
-			_Modify_PERSONNELPROINST_ENDDATE = true;
+			if (!_deserializing)
+				_Modify_PERSONNELPROINST_ENDDATE = true;
         }
     }
 }
@@ -505,7 +531,8 @@ public int? PERSONNELPROINST_NEXTID
 		if( _PERSONNELPROINST_NEXTID != value)
 		{
 			_PERSONNELPROINST_NEXTID = value;
-			_Modify_PERSONNELPROINST_NEXTID = true;
+			if (!_deserializing)
+				_Modify_PERSONNELPROINST_NEXTID = true;
         }
     }
 }
@@ -536,7 +563,8 @@ public int? PERSONNELPROINST_STATE
 		if( _PERSONNELPROINST_STATE != value)
 		{
 			_PERSONNELPROINST_STATE = value;
-			_Modify_PERSONNELPROINST_STATE = true;
+			if (!_deserializing)
+				_Modify_PERSONNELPROINST_STATE = true;
         }
     }
 }
@@ -567,7 +595,8 @@ public int? PERSONNELPROINST_FIELD
 		if( _PERSONNELPROINST_FIELD != value)
 		{
 			_PERSONNELPROINST_FIELD = value;
-			_Modify_PERSONNELPROINST_FIELD = true;
+			if (!_deserializing)
+				_Modify_PERSONNELPROINST_FIELD = true;
         }
     }
 }
@@ -595,7 +624,8 @@ public string PERSONNELPROINST_DESC
 		if( _PERSONNELPROINST_DESC != value)
 		{
 			_PERSONNELPROINST_DESC = value;
-			_Modify_PERSONNELPROINST_DESC = true;
+			if (!_deserializing)
+				_Modify_PERSONNELPROINST_DESC = true;
         }
     }
 }

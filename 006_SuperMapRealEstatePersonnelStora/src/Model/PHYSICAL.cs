@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class PHYSICAL : IPHYSICAL,IModifyPHYSICAL
 	{
+// Members are read back in name order, so a flag can arrive before its value; while
+// reading, setters leave the flags exactly as they were serialized.
+private bool _deserializing;
+
+[global::System.Runtime.Serialization.OnDeserializing]
+private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+{
+    _deserializing = true;
+}
+
+[global::System.Runtime.Serialization.OnDeserialized]
+private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+{
+    _deserializing = false;
+}
+
 		
 /// <summary>
 /// Cached encrypted form of PHYSICAL_ID. Null or empty means it is rebuilt from the plain key when
@@ -65,7 +81,8 @@ public int? PHYSICAL_ID
 		if( _PHYSICAL_ID != value)
 		{
 			_PHYSICAL_ID = value;
-			_Modify_PHYSICAL_ID = true;
+			if (!_deserializing)
+				_Modify_PHYSICAL_ID = true;
         }
 		
 		// Always clears the cached encrypted text, even when the value is unchanged, so the
@@ -97,7 +114,8 @@ public int? STAFF_ID
 		if( _STAFF_ID != value)
 		{
 			_STAFF_ID = value;
-			_Modify_STAFF_ID = true;
+			if (!_deserializing)
+				_Modify_STAFF_ID = true;
         }
     }
 }
@@ -126,7 +144,8 @@ public DateTime? PHYSICAL_TIME
 		if( _PHYSICAL_TIME != value)
 		{
 			_PHYSICAL_TIME = value;
-			_Modify_PHYSICAL_TIME = true;
+			if (!_deserializing)
+				_Modify_PHYSICAL_TIME = true;
         }
     }
 }
@@ -154,7 +173,8 @@ public string PHYSICAL_ADDRESS
 		if( _PHYSICAL_ADDRESS != value)
 		{
 			_PHYSICAL_ADDRESS = value;
-			_Modify_PHYSICAL_ADDRESS = true;
+			if (!_deserializing)
+				_Modify_PHYSICAL_ADDRESS = true;
         }
     }
 }
@@ -186,7 +206,8 @@ public string PHYSICAL_ITEMS
 		if( _PHYSICAL_ITEMS != value)
 		{
 			_PHYSICAL_ITEMS = value;
-			_Modify_PHYSICAL_ITEMS = true;
+			if (!_deserializing)
+				_Modify_PHYSICAL_ITEMS = true;
         }
     }
 }
@@ -214,7 +235,8 @@ public string PHYSICAL_RESULT
 		if( _PHYSICAL_RESULT != value)
 		{
 			_PHYSICAL_RESULT = value;
-			_Modify_PHYSICAL_RESULT = true;
+			if (!_deserializing)
+				_Modify_PHYSICAL_RESULT = true;
         }
     }
 }
@@ -270,7 +292,8 @@ public DateTime? OPERATE_DATE
 		if( _OPERATE_DATE != value)
 		{
 			_OPERATE_DATE = value;
-			_Modify_OPERATE_DATE = true;
+			if (!_deserializing)
+				_Modify_OPERATE_DATE = true;
         }
     }
 }
@@ -298,7 +321,8 @@ public int? OPERATE_USERID
 		if( _OPERATE_USERID != value)
 		{
 			_OPERATE_USERID = value;
-			_Modify_OPERATE_USERID = true;
+			if (!_deserializing)
+				_Modify_OPERATE_USERID = true;
         }
     }
 }
@@ -326,7 +350,8 @@ public string OPERATE_USER
 		if( _OPERATE_USER != value)
 		{
 			_OPERATE_USER = value;
-			_Modify_OPERATE_USER = true;
+			if (!_deserializing)
+				_Modify_OPERATE_USER = true;
         }
     }
 }
@@ -354,7 +379,8 @@ public string PHYSICAL_DESC
 		if( _PHYSICAL_DESC != value)
 		{
 			_PHYSICAL_DESC = value;
-			_Modify_PHYSICAL_DESC = true;
+			if (!_deserializing)
+				_Modify_PHYSICAL_DESC = true;
         }
     }
 }

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class PLACEORIGIN : IPLACEORIGIN,IModifyPLACEORIGIN
 	{
+// Members are read back in name order, so a flag can arrive before its value; while
+// reading, setters leave the flags exactly as they were serialized.
+private bool _deserializing;
+
+[global::System.Runtime.Serialization.OnDeserializing]
+private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+{
+    _deserializing = true;
+}
+
+[global::System.Runtime.Serialization.OnDeserialized]
+private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+{
+    _deserializing = false;
+}
+
 		
 /// <summary>
 /// Cached encrypted form of PLACEORIGIN_ID. Null or empty means it is recomputed from the plain key
@@ -62,7 +78,8 @@ public int? PLACEORIGIN_ID
 		if( _PLACEORIGIN_ID != value)
 		{
 			_PLACEORIGIN_ID = value;
-			_Modify_PLACEORIGIN_ID = true;
+			if (!_deserializing)
+				_Modify_PLACEORIGIN_ID = true;
         }
 		
 		// Always invalidates the cached encrypted text, whether or not the key changed.
@@ -124,7 +141,8 @@ public string REPRESENTATIVE_AREA
 		if( _REPRESENTATIVE_AREA != value)
 		{
 			_REPRESENTATIVE_AREA = value;
-			_Modify_REPRESENTATIVE_AREA = true;
+			if (!_deserializing)
+				_Modify_REPRESENTATIVE_AREA = true;
         }
     }
 }

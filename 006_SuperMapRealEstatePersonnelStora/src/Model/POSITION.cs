@@ -8,6 +8,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [global::System.Runtime.Serialization.DataContractAttribute]
     public class POSITION : SuperMap.RealEstate.Personnel.Storage.Interface.IPOSITION, SuperMap.RealEstate.Personnel.Storage.Interface.IModifyPOSITION
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// Cached encrypted form of _POSITION_ID. A null or empty value means it must be rebuilt
         /// from _POSITION_ID on the next read.
@@ -60,7 +76,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             // The cache is cleared on every assignment, even when the value is unchanged. This
             // keeps POSITION_ID_Encrypt from ever returning the encryption of an older key. The
             // change flag, unlike the cache, is raised only when the new value differs.
-            set { if (this._POSITION_ID != value) { this._POSITION_ID = value; Modify_POSITION_ID = true; } _POSITION_ID_Encrypt = null; }
+            set { if (this._POSITION_ID != value) { this._POSITION_ID = value; if (!_deserializing) Modify_POSITION_ID = true; } _POSITION_ID_Encrypt = null; }
         }
         private bool _Modify_POSITION_ID;
 
@@ -93,7 +109,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             // Nullable comparison lifts !=. Null to null is no change, while null to a value, or a
             // value to null, raises the flag. Example: 5 to 5 leaves Modify_STAFF_ID untouched,
             // and 5 to null sets it.
-            set { if (this._STAFF_ID != value) { this._STAFF_ID = value; this.Modify_STAFF_ID = true; } }
+            set { if (this._STAFF_ID != value) { this._STAFF_ID = value; if (!_deserializing) this.Modify_STAFF_ID = true; } }
         }
         private bool _Modify_STAFF_ID;
 
@@ -145,7 +161,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return this._VARIANT_TYPE; }
             // Changing VARIANT_TYPE does not touch any other field or flag. Any pairing with the
             // unit, department or post values must be kept by the caller.
-            set { if (this._VARIANT_TYPE != value) { this._VARIANT_TYPE = value; this.Modify_VARIANT_TYPE = true; } }
+            set { if (this._VARIANT_TYPE != value) { this._VARIANT_TYPE = value; if (!_deserializing) this.Modify_VARIANT_TYPE = true; } }
         }
         private bool _Modify_VARIANT_TYPE;
 
@@ -238,7 +254,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public short? QUASI_UNIT
         {
             get { return this._QUASI_UNIT; }
-            set { if (this._QUASI_UNIT != value) { this._QUASI_UNIT = value; this.Modify_QUASI_UNIT = true; } }
+            set { if (this._QUASI_UNIT != value) { this._QUASI_UNIT = value; if (!_deserializing) this.Modify_QUASI_UNIT = true; } }
         }
         private bool _Modify_QUASI_UNIT;
 
@@ -260,7 +276,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public short? QUASI_DEPT
         {
             get { return this._QUASI_DEPT; }
-            set { if (this._QUASI_DEPT != value) { this._QUASI_DEPT = value; this.Modify_QUASI_DEPT = true; } }
+            set { if (this._QUASI_DEPT != value) { this._QUASI_DEPT = value; if (!_deserializing) this.Modify_QUASI_DEPT = true; } }
         }
         private bool _Modify_QUASI_DEPT;
 
@@ -282,7 +298,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string QUASI_POST
         {
             get { return this._QUASI_POST; }
-            set { if (this._QUASI_POST != value) { this._QUASI_POST = value; this.Modify_QUASI_POST = true; } }
+            set { if (this._QUASI_POST != value) { this._QUASI_POST = value; if (!_deserializing) this.Modify_QUASI_POST = true; } }
         }
         private bool _Modify_QUASI_POST;
 
@@ -304,7 +320,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string QUASI_EXEMPT_DUTY
         {
             get { return this._QUASI_EXEMPT_DUTY; }
-            set { if (this._QUASI_EXEMPT_DUTY != value) { this._QUASI_EXEMPT_DUTY = value; this.Modify_QUASI_EXEMPT_DUTY = true; } }
+            set { if (this._QUASI_EXEMPT_DUTY != value) { this._QUASI_EXEMPT_DUTY = value; if (!_deserializing) this.Modify_QUASI_EXEMPT_DUTY = true; } }
         }
         private bool _Modify_QUASI_EXEMPT_DUTY;
 
@@ -326,7 +342,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string REWARDS_PUNISHMENTS
         {
             get { return this._REWARDS_PUNISHMENTS; }
-            set { if (this._REWARDS_PUNISHMENTS != value) { this._REWARDS_PUNISHMENTS = value; this.Modify_REWARDS_PUNISHMENTS = true; } }
+            set { if (this._REWARDS_PUNISHMENTS != value) { this._REWARDS_PUNISHMENTS = value; if (!_deserializing) this.Modify_REWARDS_PUNISHMENTS = true; } }
         }
         private bool _Modify_REWARDS_PUNISHMENTS;
 
@@ -370,7 +386,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string REMOVAL_REASON
         {
             get { return this._REMOVAL_REASON; }
-            set { if (this._REMOVAL_REASON != value) { this._REMOVAL_REASON = value; this.Modify_REMOVAL_REASON = true; } }
+            set { if (this._REMOVAL_REASON != value) { this._REMOVAL_REASON = value; if (!_deserializing) this.Modify_REMOVAL_REASON = true; } }
         }
         private bool _Modify_REMOVAL_REASON;
 
@@ -392,7 +408,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string PERSON_RESUME
         {
             get { return this._PERSON_RESUME; }
-            set { if (this._PERSON_RESUME != value) { this._PERSON_RESUME = value; this.Modify_PERSON_RESUME = true; } }
+            set { if (this._PERSON_RESUME != value) { this._PERSON_RESUME = value; if (!_deserializing) this.Modify_PERSON_RESUME = true; } }
         }
         private bool _Modify_PERSON_RESUME;
 
@@ -414,7 +430,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string REPORTING_UNIT
         {
             get { return this._REPORTING_UNIT; }
-            set { if (this._REPORTING_UNIT != value) { this._REPORTING_UNIT = value; this.Modify_REPORTING_UNIT = true; } }
+            set { if (this._REPORTING_UNIT != value) { this._REPORTING_UNIT = value; if (!_deserializing) this.Modify_REPORTING_UNIT = true; } }
         }
         private bool _Modify_REPORTING_UNIT;
 
@@ -507,7 +523,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public short? POSITION_TYPE
         {
             get { return this._POSITION_TYPE; }
-            set { if (this._POSITION_TYPE != value) { this._POSITION_TYPE = value; this.Modify_POSITION_TYPE = true; } }
+            set { if (this._POSITION_TYPE != value) { this._POSITION_TYPE = value; if (!_deserializing) this.Modify_POSITION_TYPE = true; } }
         }
         private bool _Modify_POSITION_TYPE;
 
@@ -531,7 +547,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return this._TRIALAPPOINTMENT_DATE; }
             // Same rules as the other dates. Nothing here checks this date against
             // APPOINTDISMISS_DATE, so no ordering between them is enforced.
-            set { if (this._TRIALAPPOINTMENT_DATE != value) { this._TRIALAPPOINTMENT_DATE = value; this.Modify_TRIALAPPOINTMENT_DATE = true; } }
+            set { if (this._TRIALAPPOINTMENT_DATE != value) { this._TRIALAPPOINTMENT_DATE = value; if (!_deserializing) this.Modify_TRIALAPPOINTMENT_DATE = true; } }
         }
         private bool _Modify_TRIALAPPOINTMENT_DATE;
 
@@ -555,7 +571,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return this._OPERATE_DATE; }
             // OPERATE_DATE is only what the caller assigns; this record never stamps it. Leaving
             // it unset keeps it null and its flag false.
-            set { if (this._OPERATE_DATE != value) { this._OPERATE_DATE = value; this.Modify_OPERATE_DATE = true; } }
+            set { if (this._OPERATE_DATE != value) { this._OPERATE_DATE = value; if (!_deserializing) this.Modify_OPERATE_DATE = true; } }
         }
         private bool _Modify_OPERATE_DATE;
 
@@ -579,7 +595,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
             get { return this._OPERATE_USERID; }
             // OPERATE_USERID and OPERATE_USER are tracked separately. Updating one does not flag
             // or check the other, so they can disagree if only one is set.
-            set { if (this._OPERATE_USERID != value) { this._OPERATE_USERID = value; this.Modify_OPERATE_USERID = true; } }
+            set { if (this._OPERATE_USERID != value) { this._OPERATE_USERID = value; if (!_deserializing) this.Modify_OPERATE_USERID = true; } }
         }
         private bool _Modify_OPERATE_USERID;
 
@@ -601,7 +617,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string OPERATE_USER
         {
             get { return this._OPERATE_USER; }
-            set { if (this._OPERATE_USER != value) { this._OPERATE_USER = value; this.Modify_OPERATE_USER = true; } }
+            set { if (this._OPERATE_USER != value) { this._OPERATE_USER = value; if (!_deserializing) this.Modify_OPERATE_USER = true; } }
         }
         private bool _Modify_OPERATE_USER;
 
@@ -624,7 +640,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         public string POSITION_DESC
         {
             get { return this._POSITION_DESC; }
-            set { if (this._POSITION_DESC != value) { this._POSITION_DESC = value; this.Modify_POSITION_DESC = true; } }
+            set { if (this._POSITION_DESC != value) { this._POSITION_DESC = value; if (!_deserializing) this.Modify_POSITION_DESC = true; } }
         }
         private bool _Modify_POSITION_DESC;
 

@@ -13,6 +13,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class POSITIONCHANGE : SuperMap.RealEstate.Personnel.Storage.Interface.IPOSITIONCHANGE,SuperMap.RealEstate.Personnel.Storage.Interface.IModifyPOSITIONCHANGE
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		/// <summary>
 		/// Lazily derived from POSITIONCHANGE_ID and cached. An empty cache is rebuilt on the next
 		/// read, so clearing it is how the id setter invalidates it.
@@ -61,7 +77,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				// the flag; 5 to 5 does not.
 				if( _POSITIONCHANGE_ID.GetValueOrDefault() != value.GetValueOrDefault() || (_POSITIONCHANGE_ID.HasValue != value.HasValue) ){
 					_POSITIONCHANGE_ID = value;
-					_Modify_POSITIONCHANGE_ID= true;
+					if (!_deserializing)
+						_Modify_POSITIONCHANGE_ID= true;
 				}
 				// The cached token is always dropped, even when the id is unchanged, so it cannot
 				// go stale after a deserializer or caller sets the id.
@@ -97,7 +114,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _STAFF_ID.GetValueOrDefault() != value.GetValueOrDefault() || (_STAFF_ID.HasValue != value.HasValue) ){
 					_STAFF_ID = value;
-					_Modify_STAFF_ID= true;
+					if (!_deserializing)
+						_Modify_STAFF_ID= true;
 				}
 			}
 		}
@@ -128,7 +146,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				// empty counts as a change.
 				if( _RANK_NAME != value ){
 					_RANK_NAME = value;
-					_Modify_RANK_NAME= true;
+					if (!_deserializing)
+						_Modify_RANK_NAME= true;
 				}
 			}
 		}
@@ -160,7 +179,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _TENURE_DATE != value ){
 					_TENURE_DATE = value;
-					_Modify_TENURE_DATE= true;
+					if (!_deserializing)
+						_Modify_TENURE_DATE= true;
 				}
 			}
 		}
@@ -189,7 +209,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _POSITION != value ){
 					_POSITION = value;
-					_Modify_POSITION= true;
+					if (!_deserializing)
+						_Modify_POSITION= true;
 				}
 			}
 		}
@@ -218,7 +239,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _POSITION_DEPARTMENT != value ){
 					_POSITION_DEPARTMENT = value;
-					_Modify_POSITION_DEPARTMENT= true;
+					if (!_deserializing)
+						_Modify_POSITION_DEPARTMENT= true;
 				}
 			}
 		}
@@ -366,7 +388,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _UPDATE_STAFF_ID.GetValueOrDefault() != value.GetValueOrDefault() || (_UPDATE_STAFF_ID.HasValue != value.HasValue) ){
 					_UPDATE_STAFF_ID = value;
-					_Modify_UPDATE_STAFF_ID= true;
+					if (!_deserializing)
+						_Modify_UPDATE_STAFF_ID= true;
 				}
 			}
 		}
@@ -395,7 +418,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _UPDATE_STAFF_NAME != value ){
 					_UPDATE_STAFF_NAME = value;
-					_Modify_UPDATE_STAFF_NAME= true;
+					if (!_deserializing)
+						_Modify_UPDATE_STAFF_NAME= true;
 				}
 			}
 		}
@@ -424,7 +448,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _UPDATE_DATE != value ){
 					_UPDATE_DATE = value;
-					_Modify_UPDATE_DATE= true;
+					if (!_deserializing)
+						_Modify_UPDATE_DATE= true;
 				}
 			}
 		}
@@ -453,7 +478,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _POSITIONCHANGE_DESC != value ){
 					_POSITIONCHANGE_DESC = value;
-					_Modify_POSITIONCHANGE_DESC= true;
+					if (!_deserializing)
+						_Modify_POSITIONCHANGE_DESC= true;
 				}
 			}
 		}

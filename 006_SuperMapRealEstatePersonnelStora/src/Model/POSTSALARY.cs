@@ -14,6 +14,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class POSTSALARY : SuperMap.RealEstate.Personnel.Storage.Interface.IPOSTSALARY,SuperMap.RealEstate.Personnel.Storage.Interface.IModifyPOSTSALARY
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		private Nullable<double> _WELFARE_ALLOWANCE ;
 		[DataMember]
 		public Nullable<double> WELFARE_ALLOWANCE {
@@ -28,7 +44,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				// 0.0 is also a change because of the HasValue check.
 				if( _WELFARE_ALLOWANCE.GetValueOrDefault() != value.GetValueOrDefault() || (_WELFARE_ALLOWANCE.HasValue != value.HasValue) ){
 					_WELFARE_ALLOWANCE = value;
-					_Modify_WELFARE_ALLOWANCE= true;
+					if (!_deserializing)
+						_Modify_WELFARE_ALLOWANCE= true;
 				}
 			}
 		}
@@ -115,7 +132,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _UNEMPLOYMENT_INSURANCE.GetValueOrDefault() != value.GetValueOrDefault() || (_UNEMPLOYMENT_INSURANCE.HasValue != value.HasValue) ){
 					_UNEMPLOYMENT_INSURANCE = value;
-					_Modify_UNEMPLOYMENT_INSURANCE= true;
+					if (!_deserializing)
+						_Modify_UNEMPLOYMENT_INSURANCE= true;
 				}
 			}
 		}
@@ -231,7 +249,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _WAGE_PAYABLE.GetValueOrDefault() != value.GetValueOrDefault() || (_WAGE_PAYABLE.HasValue != value.HasValue) ){
 					_WAGE_PAYABLE = value;
-					_Modify_WAGE_PAYABLE= true;
+					if (!_deserializing)
+						_Modify_WAGE_PAYABLE= true;
 				}
 			}
 		}
@@ -291,7 +310,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				// ticks only, so a change of Kind alone is not flagged.
 				if( _OPERATE_DATE != value ){
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE= true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE= true;
 				}
 			}
 		}
@@ -320,7 +340,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _OPERATE_USERID.GetValueOrDefault() != value.GetValueOrDefault() || (_OPERATE_USERID.HasValue != value.HasValue) ){
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID= true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID= true;
 				}
 			}
 		}
@@ -350,7 +371,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				// Ordinal comparison, so null to empty and case-only edits set the flag.
 				if( _OPERATE_USER != value ){
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER= true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER= true;
 				}
 			}
 		}
@@ -379,7 +401,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _SALARY_DESC != value ){
 					_SALARY_DESC = value;
-					_Modify_SALARY_DESC= true;
+					if (!_deserializing)
+						_Modify_SALARY_DESC= true;
 				}
 			}
 		}
@@ -443,7 +466,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				// null to 0 counts as a change through the HasValue check. 7 to 7 does not.
 				if( _POSTSALARY_ID.GetValueOrDefault() != value.GetValueOrDefault() || (_POSTSALARY_ID.HasValue != value.HasValue) ){
 					_POSTSALARY_ID = value;
-					_Modify_POSTSALARY_ID= true;
+					if (!_deserializing)
+						_Modify_POSTSALARY_ID= true;
 				}
 				// Cleared even when the id is unchanged, so the token is always derived from the
 				// id most recently assigned through this property.
@@ -475,7 +499,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if( _POSITION_ID.GetValueOrDefault() != value.GetValueOrDefault() || (_POSITION_ID.HasValue != value.HasValue) ){
 					_POSITION_ID = value;
-					_Modify_POSITION_ID= true;
+					if (!_deserializing)
+						_Modify_POSITION_ID= true;
 				}
 			}
 		}
@@ -506,7 +531,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				// raises the flag; 3 to 3 leaves it unchanged.
 				if( _STAFF_RANK.GetValueOrDefault() != value.GetValueOrDefault() || (_STAFF_RANK.HasValue != value.HasValue) ){
 					_STAFF_RANK = value;
-					_Modify_STAFF_RANK= true;
+					if (!_deserializing)
+						_Modify_STAFF_RANK= true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class RANK : IRANK, IModifyRANK
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private Nullable<Int32> _SERVERPART_ID;
         private Boolean _Modify_SERVERPART_ID;
@@ -27,7 +43,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_deserializing)
+                        this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -83,7 +100,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK_ID != value)
                 {
                     _RANK_ID = value;
-                    this._Modify_RANK_ID = true;
+                    if (!_deserializing)
+                        this._Modify_RANK_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value is unchanged, so
                 // the next read of RANK_ID_Encrypt re-encrypts the current ID.
@@ -112,7 +130,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK_NAME != value)
                 {
                     _RANK_NAME = value;
-                    this._Modify_RANK_NAME = true;
+                    if (!_deserializing)
+                        this._Modify_RANK_NAME = true;
                 }
             }
         }
@@ -135,7 +154,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK_EN != value)
                 {
                     _RANK_EN = value;
-                    this._Modify_RANK_EN = true;
+                    if (!_deserializing)
+                        this._Modify_RANK_EN = true;
                 }
             }
         }
@@ -158,7 +178,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK_VALID != value)
                 {
                     _RANK_VALID = value;
-                    this._Modify_RANK_VALID = true;
+                    if (!_deserializing)
+                        this._Modify_RANK_VALID = true;
                 }
             }
         }
@@ -181,7 +202,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK_PID != value)
                 {
                     _RANK_PID = value;
-                    this._Modify_RANK_PID = true;
+                    if (!_deserializing)
+                        this._Modify_RANK_PID = true;
                 }
             }
         }
@@ -204,7 +226,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK_INDEX != value)
                 {
                     _RANK_INDEX = value;
-                    this._Modify_RANK_INDEX = true;
+                    if (!_deserializing)
+                        this._Modify_RANK_INDEX = true;
                 }
             }
         }
@@ -227,7 +250,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK_CODE != value)
                 {
                     _RANK_CODE = value;
-                    this._Modify_RANK_CODE = true;
+                    if (!_deserializing)
+                        this._Modify_RANK_CODE = true;
                 }
             }
         }
@@ -254,7 +278,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -277,7 +302,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    this._Modify_OPERATE_USERID = true;
+                    if (!_deserializing)
+                        this._Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -300,7 +326,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
                     _OPERATE_USER = value;
-                    this._Modify_OPERATE_USER = true;
+                    if (!_deserializing)
+                        this._Modify_OPERATE_USER = true;
                 }
             }
         }
@@ -323,7 +350,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK_DESC != value)
                 {
                     _RANK_DESC = value;
-                    this._Modify_RANK_DESC = true;
+                    if (!_deserializing)
+                        this._Modify_RANK_DESC = true;
                 }
             }
         }

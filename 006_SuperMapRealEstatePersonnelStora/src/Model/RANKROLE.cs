@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class RANKROLE : IRANKROLE, IModifyRANKROLE
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private String _RANKROLE_ID_Encrypt;
         [DataMember]
@@ -53,7 +69,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANKROLE_ID != value)
                 {
                     _RANKROLE_ID = value;
-                    this._Modify_RANKROLE_ID = true;
+                    if (!_deserializing)
+                        this._Modify_RANKROLE_ID = true;
                 }
                 // The cached encrypted value is dropped unconditionally, so it never outlives the
                 // ID it was built from.
@@ -79,7 +96,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK_ID != value)
                 {
                     _RANK_ID = value;
-                    this._Modify_RANK_ID = true;
+                    if (!_deserializing)
+                        this._Modify_RANK_ID = true;
                 }
             }
         }
@@ -102,7 +120,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_ROLE_ID != value)
                 {
                     _ROLE_ID = value;
-                    this._Modify_ROLE_ID = true;
+                    if (!_deserializing)
+                        this._Modify_ROLE_ID = true;
                 }
             }
         }

@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class REWARDPUNISHMENT : IREWARDPUNISHMENT, IModifyREWARDPUNISHMENT
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private String _REWARDPUNISHMENT_ID_Encrypt;
         [DataMember]
@@ -59,7 +75,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REWARDPUNISHMENT_ID != value)
                 {
                     _REWARDPUNISHMENT_ID = value;
-                    this._Modify_REWARDPUNISHMENT_ID = true;
+                    if (!_deserializing)
+                        this._Modify_REWARDPUNISHMENT_ID = true;
                 }
                 // Clearing the cache here keeps REWARDPUNISHMENT_ID_Encrypt in step with the
                 // numeric ID after any assignment.
@@ -85,7 +102,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -108,7 +126,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REWARDPUNISHMENT_UNIT != value)
                 {
                     _REWARDPUNISHMENT_UNIT = value;
-                    this._Modify_REWARDPUNISHMENT_UNIT = true;
+                    if (!_deserializing)
+                        this._Modify_REWARDPUNISHMENT_UNIT = true;
                 }
             }
         }
@@ -133,7 +152,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REWARDPUNISHMENT_TYPE != value)
                 {
                     _REWARDPUNISHMENT_TYPE = value;
-                    this._Modify_REWARDPUNISHMENT_TYPE = true;
+                    if (!_deserializing)
+                        this._Modify_REWARDPUNISHMENT_TYPE = true;
                 }
             }
         }
@@ -156,7 +176,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REWARDPUNISHMENT_MEASURES != value)
                 {
                     _REWARDPUNISHMENT_MEASURES = value;
-                    this._Modify_REWARDPUNISHMENT_MEASURES = true;
+                    if (!_deserializing)
+                        this._Modify_REWARDPUNISHMENT_MEASURES = true;
                 }
             }
         }
@@ -183,7 +204,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REWARDPUNISHMENT_DATE != value)
                 {
                     _REWARDPUNISHMENT_DATE = value;
-                    this._Modify_REWARDPUNISHMENT_DATE = true;
+                    if (!_deserializing)
+                        this._Modify_REWARDPUNISHMENT_DATE = true;
                 }
             }
         }
@@ -206,7 +228,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REWARDPUNISHMENT_SITUATION != value)
                 {
                     _REWARDPUNISHMENT_SITUATION = value;
-                    this._Modify_REWARDPUNISHMENT_SITUATION = true;
+                    if (!_deserializing)
+                        this._Modify_REWARDPUNISHMENT_SITUATION = true;
                 }
             }
         }
@@ -233,7 +256,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -256,7 +280,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    this._Modify_OPERATE_USERID = true;
+                    if (!_deserializing)
+                        this._Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -281,7 +306,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     // The flag is raised only when the assigned string differs by value from the
                     // stored one.
                     _OPERATE_USER = value;
-                    this._Modify_OPERATE_USER = true;
+                    if (!_deserializing)
+                        this._Modify_OPERATE_USER = true;
                 }
             }
         }
@@ -304,7 +330,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REWARDPUNISHMENT_DESC != value)
                 {
                     _REWARDPUNISHMENT_DESC = value;
-                    this._Modify_REWARDPUNISHMENT_DESC = true;
+                    if (!_deserializing)
+                        this._Modify_REWARDPUNISHMENT_DESC = true;
                 }
             }
         }

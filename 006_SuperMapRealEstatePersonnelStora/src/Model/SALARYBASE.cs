@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class SALARYBASE : ISALARYBASE, IModifySALARYBASE
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private string _SALARYBASE_ID_Encrypt;
         [DataMember]
@@ -49,7 +65,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARYBASE_ID != value)
                 {
                     _SALARYBASE_ID = value;
-                    _Modify_SALARYBASE_ID = true;
+                    if (!_deserializing)
+                        _Modify_SALARYBASE_ID = true;
                 }
                 _SALARYBASE_ID_Encrypt = null;
             }
@@ -98,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SENIORITY_SALARY != value)
                 {
                     _SENIORITY_SALARY = value;
-                    _Modify_SENIORITY_SALARY = true;
+                    if (!_deserializing)
+                        _Modify_SENIORITY_SALARY = true;
                 }
             }
         }
@@ -122,7 +140,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_POSITION_SALARY != value)
                 {
                     _POSITION_SALARY = value;
-                    _Modify_POSITION_SALARY = true;
+                    if (!_deserializing)
+                        _Modify_POSITION_SALARY = true;
                 }
             }
         }
@@ -290,7 +309,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UPDATE_STAFF_ID != value)
                 {
                     _UPDATE_STAFF_ID = value;
-                    _Modify_UPDATE_STAFF_ID = true;
+                    if (!_deserializing)
+                        _Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -314,7 +334,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UPDATE_STAFF_NAME != value)
                 {
                     _UPDATE_STAFF_NAME = value;
-                    _Modify_UPDATE_STAFF_NAME = true;
+                    if (!_deserializing)
+                        _Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -338,7 +359,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UPDATE_DATE != value)
                 {
                     _UPDATE_DATE = value;
-                    _Modify_UPDATE_DATE = true;
+                    if (!_deserializing)
+                        _Modify_UPDATE_DATE = true;
                 }
             }
         }

@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class SALARYTEMPLATE : ISALARYTEMPLATE, IModifySALARYTEMPLATE
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private string _SALARYTEMPLATE_ID_Encrypt;
         [DataMember]
@@ -49,7 +65,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARYTEMPLATE_ID != value)
                 {
                     _SALARYTEMPLATE_ID = value;
-                    _Modify_SALARYTEMPLATE_ID = true;
+                    if (!_deserializing)
+                        _Modify_SALARYTEMPLATE_ID = true;
                 }
                 _SALARYTEMPLATE_ID_Encrypt = null;
             }
@@ -74,7 +91,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARYTEMPLATE_TYPE != value)
                 {
                     _SALARYTEMPLATE_TYPE = value;
-                    _Modify_SALARYTEMPLATE_TYPE = true;
+                    if (!_deserializing)
+                        _Modify_SALARYTEMPLATE_TYPE = true;
                 }
             }
         }
@@ -98,7 +116,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARYTEMPLATE_NAME != value)
                 {
                     _SALARYTEMPLATE_NAME = value;
-                    _Modify_SALARYTEMPLATE_NAME = true;
+                    if (!_deserializing)
+                        _Modify_SALARYTEMPLATE_NAME = true;
                 }
             }
         }
@@ -122,7 +141,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARYTEMPLATE_VALUE != value)
                 {
                     _SALARYTEMPLATE_VALUE = value;
-                    _Modify_SALARYTEMPLATE_VALUE = true;
+                    if (!_deserializing)
+                        _Modify_SALARYTEMPLATE_VALUE = true;
                 }
             }
         }
@@ -146,7 +166,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARYTEMPLATE_RATIO != value)
                 {
                     _SALARYTEMPLATE_RATIO = value;
-                    _Modify_SALARYTEMPLATE_RATIO = true;
+                    if (!_deserializing)
+                        _Modify_SALARYTEMPLATE_RATIO = true;
                 }
             }
         }
@@ -242,7 +263,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UPDATE_STAFF_ID != value)
                 {
                     _UPDATE_STAFF_ID = value;
-                    _Modify_UPDATE_STAFF_ID = true;
+                    if (!_deserializing)
+                        _Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -266,7 +288,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UPDATE_STAFF_NAME != value)
                 {
                     _UPDATE_STAFF_NAME = value;
-                    _Modify_UPDATE_STAFF_NAME = true;
+                    if (!_deserializing)
+                        _Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -290,7 +313,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_UPDATE_DATE != value)
                 {
                     _UPDATE_DATE = value;
-                    _Modify_UPDATE_DATE = true;
+                    if (!_deserializing)
+                        _Modify_UPDATE_DATE = true;
                 }
             }
         }

@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class SERVICECONTRACT : SuperMap.RealEstate.Personnel.Storage.Interface.ISERVICECONTRACT, SuperMap.RealEstate.Personnel.Storage.Interface.IModifySERVICECONTRACT
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// Cached encrypted form of _SERVICECONTRACT_ID. It is cleared whenever SERVICECONTRACT_ID
         /// is set, so it never outlives a change of id.
@@ -68,7 +84,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SERVICECONTRACT_ID != value)
                 {
                     _SERVICECONTRACT_ID = value;
-                    this._Modify_SERVICECONTRACT_ID = true;
+                    if (!_deserializing)
+                        this._Modify_SERVICECONTRACT_ID = true;
                 }
 				// 释放加密内容
                 this._SERVICECONTRACT_ID_Encrypt = null;
@@ -100,7 +117,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -129,7 +147,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SERVICECONTRACT_STATE != value)
                 {
                     _SERVICECONTRACT_STATE = value;
-                    this._Modify_SERVICECONTRACT_STATE = true;
+                    if (!_deserializing)
+                        this._Modify_SERVICECONTRACT_STATE = true;
                 }
             }
         }
@@ -183,7 +202,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REMINDER_DATE != value)
                 {
                     _REMINDER_DATE = value;
-                    this._Modify_REMINDER_DATE = true;
+                    if (!_deserializing)
+                        this._Modify_REMINDER_DATE = true;
                 }
             }
         }
@@ -208,7 +228,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SIGNING_TIME != value)
                 {
                     _SIGNING_TIME = value;
-                    this._Modify_SIGNING_TIME = true;
+                    if (!_deserializing)
+                        this._Modify_SIGNING_TIME = true;
                 }
             }
         }
@@ -237,7 +258,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_REMINDER_MONTH != value)
                 {
                     _REMINDER_MONTH = value;
-                    this._Modify_REMINDER_MONTH = true;
+                    if (!_deserializing)
+                        this._Modify_REMINDER_MONTH = true;
                 }
             }
         }
@@ -267,7 +289,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SERVICECONTRACT_PATH != value)
                 {
                     _SERVICECONTRACT_PATH = value;
-                    this._Modify_SERVICECONTRACT_PATH = true;
+                    if (!_deserializing)
+                        this._Modify_SERVICECONTRACT_PATH = true;
                 }
             }
         }
@@ -354,7 +377,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -379,7 +403,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    this._Modify_OPERATE_USERID = true;
+                    if (!_deserializing)
+                        this._Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -404,7 +429,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
                     _OPERATE_USER = value;
-                    this._Modify_OPERATE_USER = true;
+                    if (!_deserializing)
+                        this._Modify_OPERATE_USER = true;
                 }
             }
         }
@@ -429,7 +455,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SERVICECONTRACT_DESC != value)
                 {
                     _SERVICECONTRACT_DESC = value;
-                    this._Modify_SERVICECONTRACT_DESC = true;
+                    if (!_deserializing)
+                        this._Modify_SERVICECONTRACT_DESC = true;
                 }
             }
         }

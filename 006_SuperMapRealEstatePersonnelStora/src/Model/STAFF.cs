@@ -9,6 +9,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
     public class STAFF : object, SuperMap.RealEstate.Personnel.Storage.Interface.ISTAFF, SuperMap.RealEstate.Personnel.Storage.Interface.IModifySTAFF {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         
         /// <summary>
         /// The backing fields start at their defaults (null for references and nullables, false for
@@ -279,7 +295,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
                 // 0 as the same; for example, changing null to 0 would then not mark the field.
                 if ((this._STAFF_ID.GetValueOrDefault() != value.GetValueOrDefault() || this._STAFF_ID.HasValue != value.HasValue)) {
                     this._STAFF_ID = value;
-                    this.Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_ID = true;
                 }
                 // The cache is cleared on every STAFF_ID assignment, even when the value is
                 // unchanged and no Modify flag is set. The next read of STAFF_ID_Encrypt
@@ -356,7 +373,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._STAFF_NUMBER != value)) {
                     this._STAFF_NUMBER = value;
-                    this.Modify_STAFF_NUMBER = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_NUMBER = true;
                 }
             }
         }
@@ -379,7 +397,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._STAFF_NAME != value)) {
                     this._STAFF_NAME = value;
-                    this.Modify_STAFF_NAME = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -405,7 +424,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
                 // an int.
                 if ((((int?)(this._STAFF_SEX)).GetValueOrDefault() != ((int?)(value)).GetValueOrDefault() || ((int?)(this._STAFF_SEX)).HasValue != ((int?)(value)).HasValue)) {
                     this._STAFF_SEX = value;
-                    this.Modify_STAFF_SEX = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_SEX = true;
                 }
             }
         }
@@ -433,7 +453,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
                             || ((value.HasValue == true) 
                             && (this._STAFF_BIRTHDAY.Value != value.Value)))) {
                     this._STAFF_BIRTHDAY = value;
-                    this.Modify_STAFF_BIRTHDAY = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_BIRTHDAY = true;
                 }
             }
         }
@@ -456,7 +477,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((((int?)(this._STAFF_NATION)).GetValueOrDefault() != ((int?)(value)).GetValueOrDefault() || ((int?)(this._STAFF_NATION)).HasValue != ((int?)(value)).HasValue)) {
                     this._STAFF_NATION = value;
-                    this.Modify_STAFF_NATION = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_NATION = true;
                 }
             }
         }
@@ -479,7 +501,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._STAFF_ORIGIN != value)) {
                     this._STAFF_ORIGIN = value;
-                    this.Modify_STAFF_ORIGIN = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_ORIGIN = true;
                 }
             }
         }
@@ -527,7 +550,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._POLITICAL_VISAGE != value)) {
                     this._POLITICAL_VISAGE = value;
-                    this.Modify_POLITICAL_VISAGE = true;
+                    if (!_deserializing)
+                        this.Modify_POLITICAL_VISAGE = true;
                 }
             }
         }
@@ -596,7 +620,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((((int?)(this._REGISTERED_TYPE)).GetValueOrDefault() != ((int?)(value)).GetValueOrDefault() || ((int?)(this._REGISTERED_TYPE)).HasValue != ((int?)(value)).HasValue)) {
                     this._REGISTERED_TYPE = value;
-                    this.Modify_REGISTERED_TYPE = true;
+                    if (!_deserializing)
+                        this.Modify_REGISTERED_TYPE = true;
                 }
             }
         }
@@ -621,7 +646,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
                             || ((value.HasValue == true) 
                             && (this._WORKDATE.Value != value.Value)))) {
                     this._WORKDATE = value;
-                    this.Modify_WORKDATE = true;
+                    if (!_deserializing)
+                        this.Modify_WORKDATE = true;
                 }
             }
         }
@@ -667,7 +693,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._PHONE_NUMBER != value)) {
                     this._PHONE_NUMBER = value;
-                    this.Modify_PHONE_NUMBER = true;
+                    if (!_deserializing)
+                        this.Modify_PHONE_NUMBER = true;
                 }
             }
         }
@@ -736,7 +763,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._REGISTERED_RESIDENCE != value)) {
                     this._REGISTERED_RESIDENCE = value;
-                    this.Modify_REGISTERED_RESIDENCE = true;
+                    if (!_deserializing)
+                        this.Modify_REGISTERED_RESIDENCE = true;
                 }
             }
         }
@@ -978,7 +1006,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
                             || ((value.HasValue == true) 
                             && (this._RETIRE_DATE.Value != value.Value)))) {
                     this._RETIRE_DATE = value;
-                    this.Modify_RETIRE_DATE = true;
+                    if (!_deserializing)
+                        this.Modify_RETIRE_DATE = true;
                 }
             }
         }
@@ -1026,7 +1055,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._WORK_EXPERIENCE != value)) {
                     this._WORK_EXPERIENCE = value;
-                    this.Modify_WORK_EXPERIENCE = true;
+                    if (!_deserializing)
+                        this.Modify_WORK_EXPERIENCE = true;
                 }
             }
         }
@@ -1049,7 +1079,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._TRAINING_INVESTIGATION != value)) {
                     this._TRAINING_INVESTIGATION = value;
-                    this.Modify_TRAINING_INVESTIGATION = true;
+                    if (!_deserializing)
+                        this.Modify_TRAINING_INVESTIGATION = true;
                 }
             }
         }
@@ -1118,7 +1149,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._PARTTIME_JOBS != value)) {
                     this._PARTTIME_JOBS = value;
-                    this.Modify_PARTTIME_JOBS = true;
+                    if (!_deserializing)
+                        this.Modify_PARTTIME_JOBS = true;
                 }
             }
         }
@@ -1141,7 +1173,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((((int?)(this._STAFF_STATE)).GetValueOrDefault() != ((int?)(value)).GetValueOrDefault() || ((int?)(this._STAFF_STATE)).HasValue != ((int?)(value)).HasValue)) {
                     this._STAFF_STATE = value;
-                    this.Modify_STAFF_STATE = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_STATE = true;
                 }
             }
         }
@@ -1164,7 +1197,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._WORKING_YEARS != value)) {
                     this._WORKING_YEARS = value;
-                    this.Modify_WORKING_YEARS = true;
+                    if (!_deserializing)
+                        this.Modify_WORKING_YEARS = true;
                 }
             }
         }
@@ -1241,7 +1275,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((((int?)(this._STAFF_AGE)).GetValueOrDefault() != ((int?)(value)).GetValueOrDefault() || ((int?)(this._STAFF_AGE)).HasValue != ((int?)(value)).HasValue)) {
                     this._STAFF_AGE = value;
-                    this.Modify_STAFF_AGE = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_AGE = true;
                 }
             }
         }
@@ -1264,7 +1299,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((((int?)(this._STAFF_RANK)).GetValueOrDefault() != ((int?)(value)).GetValueOrDefault() || ((int?)(this._STAFF_RANK)).HasValue != ((int?)(value)).HasValue)) {
                     this._STAFF_RANK = value;
-                    this.Modify_STAFF_RANK = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_RANK = true;
                 }
             }
         }
@@ -1287,7 +1323,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((((int?)(this._WAGE_LEVEL)).GetValueOrDefault() != ((int?)(value)).GetValueOrDefault() || ((int?)(this._WAGE_LEVEL)).HasValue != ((int?)(value)).HasValue)) {
                     this._WAGE_LEVEL = value;
-                    this.Modify_WAGE_LEVEL = true;
+                    if (!_deserializing)
+                        this.Modify_WAGE_LEVEL = true;
                 }
             }
         }
@@ -1402,7 +1439,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._SKILL_LEVEL != value)) {
                     this._SKILL_LEVEL = value;
-                    this.Modify_SKILL_LEVEL = true;
+                    if (!_deserializing)
+                        this.Modify_SKILL_LEVEL = true;
                 }
             }
         }
@@ -1425,7 +1463,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._SKILL_GRADE != value)) {
                     this._SKILL_GRADE = value;
-                    this.Modify_SKILL_GRADE = true;
+                    if (!_deserializing)
+                        this.Modify_SKILL_GRADE = true;
                 }
             }
         }
@@ -1448,7 +1487,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._VOCATIONAL_QUALIFICATION != value)) {
                     this._VOCATIONAL_QUALIFICATION = value;
-                    this.Modify_VOCATIONAL_QUALIFICATION = true;
+                    if (!_deserializing)
+                        this.Modify_VOCATIONAL_QUALIFICATION = true;
                 }
             }
         }
@@ -1471,7 +1511,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._VOCATIONAL_GRADE != value)) {
                     this._VOCATIONAL_GRADE = value;
-                    this.Modify_VOCATIONAL_GRADE = true;
+                    if (!_deserializing)
+                        this.Modify_VOCATIONAL_GRADE = true;
                 }
             }
         }
@@ -1494,7 +1535,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._OCCUPATIONAL_REQUIREMENTS != value)) {
                     this._OCCUPATIONAL_REQUIREMENTS = value;
-                    this.Modify_OCCUPATIONAL_REQUIREMENTS = true;
+                    if (!_deserializing)
+                        this.Modify_OCCUPATIONAL_REQUIREMENTS = true;
                 }
             }
         }
@@ -1545,7 +1587,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
                             || ((value.HasValue == true) 
                             && (this._STARTDATE.Value != value.Value)))) {
                     this._STARTDATE = value;
-                    this.Modify_STARTDATE = true;
+                    if (!_deserializing)
+                        this.Modify_STARTDATE = true;
                 }
             }
         }
@@ -1662,7 +1705,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._QUIT_PERSONNEL != value)) {
                     this._QUIT_PERSONNEL = value;
-                    this.Modify_QUIT_PERSONNEL = true;
+                    if (!_deserializing)
+                        this.Modify_QUIT_PERSONNEL = true;
                 }
             }
         }
@@ -1685,7 +1729,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._QUIT_REASON != value)) {
                     this._QUIT_REASON = value;
-                    this.Modify_QUIT_REASON = true;
+                    if (!_deserializing)
+                        this.Modify_QUIT_REASON = true;
                 }
             }
         }
@@ -1846,7 +1891,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._SALARY_STANDARD != value)) {
                     this._SALARY_STANDARD = value;
-                    this.Modify_SALARY_STANDARD = true;
+                    if (!_deserializing)
+                        this.Modify_SALARY_STANDARD = true;
                 }
             }
         }
@@ -1869,7 +1915,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._SERVERPART_ID.GetValueOrDefault() != value.GetValueOrDefault() || this._SERVERPART_ID.HasValue != value.HasValue)) {
                     this._SERVERPART_ID = value;
-                    this.Modify_SERVERPART_ID = true;
+                    if (!_deserializing)
+                        this.Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -1898,7 +1945,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
                             || ((value.HasValue == true) 
                             && (this._OPERATE_DATE.Value != value.Value)))) {
                     this._OPERATE_DATE = value;
-                    this.Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        this.Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -1921,7 +1969,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._OPERATE_USERID.GetValueOrDefault() != value.GetValueOrDefault() || this._OPERATE_USERID.HasValue != value.HasValue)) {
                     this._OPERATE_USERID = value;
-                    this.Modify_OPERATE_USERID = true;
+                    if (!_deserializing)
+                        this.Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -1944,7 +1993,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._OPERATE_USER != value)) {
                     this._OPERATE_USER = value;
-                    this.Modify_OPERATE_USER = true;
+                    if (!_deserializing)
+                        this.Modify_OPERATE_USER = true;
                 }
             }
         }
@@ -1967,7 +2017,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._STAFF_INDEX != value)) {
                     this._STAFF_INDEX = value;
-                    this.Modify_STAFF_INDEX = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_INDEX = true;
                 }
             }
         }
@@ -1990,7 +2041,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._STAFF_DESC != value)) {
                     this._STAFF_DESC = value;
-                    this.Modify_STAFF_DESC = true;
+                    if (!_deserializing)
+                        this.Modify_STAFF_DESC = true;
                 }
             }
         }
@@ -2017,7 +2069,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model {
             set {
                 if ((this._USER_ID.GetValueOrDefault() != value.GetValueOrDefault() || this._USER_ID.HasValue != value.HasValue)) {
                     this._USER_ID = value;
-                    this.Modify_USER_ID = true;
+                    if (!_deserializing)
+                        this.Modify_USER_ID = true;
                 }
             }
         }

@@ -13,6 +13,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class STAFFSALARY : ISTAFFSALARY, IModifySTAFFSALARY
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		/// <summary>
 		/// Each value field is paired with the bool field declared after it. The value setters keep
 		/// the two in step, but writes to the fields themselves skip the flag, so code in this
@@ -204,7 +220,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if ((uPDATEDATE.HasValue == nullable.HasValue ? uPDATEDATE.HasValue && uPDATEDATE.GetValueOrDefault() != nullable.GetValueOrDefault() : true))
 				{
 					this._UPDATE_DATE = value;
-					this._Modify_UPDATE_DATE = true;
+					if (!_deserializing)
+						this._Modify_UPDATE_DATE = true;
 				}
 			}
 		}
@@ -241,7 +258,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (this._STAFFSALARY_DESC != value)
 				{
 					this._STAFFSALARY_DESC = value;
-					this._Modify_STAFFSALARY_DESC = true;
+					if (!_deserializing)
+						this._Modify_STAFFSALARY_DESC = true;
 				}
 			}
 		}
@@ -315,7 +333,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(sTAFFSALARYID.GetValueOrDefault() == nullable.GetValueOrDefault() & sTAFFSALARYID.HasValue == nullable.HasValue))
 				{
 					this._STAFFSALARY_ID = value;
-					this._Modify_STAFFSALARY_ID = true;
+					if (!_deserializing)
+						this._Modify_STAFFSALARY_ID = true;
 				}
 				// The cached encrypted string is dropped on every assignment, even when the ID is
 				// unchanged. The next read of STAFFSALARY_ID_Encrypt then always encrypts the
@@ -360,7 +379,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(sTAFFID.GetValueOrDefault() == nullable.GetValueOrDefault() & sTAFFID.HasValue == nullable.HasValue))
 				{
 					this._STAFF_ID = value;
-					this._Modify_STAFF_ID = true;
+					if (!_deserializing)
+						this._Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -431,7 +451,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(sTAFFRANK.GetValueOrDefault() == nullable.GetValueOrDefault() & sTAFFRANK.HasValue == nullable.HasValue))
 				{
 					this._STAFF_RANK = value;
-					this._Modify_STAFF_RANK = true;
+					if (!_deserializing)
+						this._Modify_STAFF_RANK = true;
 				}
 			}
 		}
@@ -498,7 +519,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(rANKLEVELSALARY.GetValueOrDefault() == nullable.GetValueOrDefault() & rANKLEVELSALARY.HasValue == nullable.HasValue))
 				{
 					this._RANKLEVEL_SALARY = value;
-					this._Modify_RANKLEVEL_SALARY = true;
+					if (!_deserializing)
+						this._Modify_RANKLEVEL_SALARY = true;
 				}
 			}
 		}
@@ -530,7 +552,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(sENIORITYSALARY.GetValueOrDefault() == nullable.GetValueOrDefault() & sENIORITYSALARY.HasValue == nullable.HasValue))
 				{
 					this._SENIORITY_SALARY = value;
-					this._Modify_SENIORITY_SALARY = true;
+					if (!_deserializing)
+						this._Modify_SENIORITY_SALARY = true;
 				}
 			}
 		}
@@ -562,7 +585,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(sKILLLEVELSALARY.GetValueOrDefault() == nullable.GetValueOrDefault() & sKILLLEVELSALARY.HasValue == nullable.HasValue))
 				{
 					this._SKILLLEVEL_SALARY = value;
-					this._Modify_SKILLLEVEL_SALARY = true;
+					if (!_deserializing)
+						this._Modify_SKILLLEVEL_SALARY = true;
 				}
 			}
 		}
@@ -594,7 +618,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(pOSITIONSALARY.GetValueOrDefault() == nullable.GetValueOrDefault() & pOSITIONSALARY.HasValue == nullable.HasValue))
 				{
 					this._POSITION_SALARY = value;
-					this._Modify_POSITION_SALARY = true;
+					if (!_deserializing)
+						this._Modify_POSITION_SALARY = true;
 				}
 			}
 		}
@@ -658,7 +683,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(oNLYCHILDSALARY.GetValueOrDefault() == nullable.GetValueOrDefault() & oNLYCHILDSALARY.HasValue == nullable.HasValue))
 				{
 					this._ONLYCHILD_SALARY = value;
-					this._Modify_ONLYCHILD_SALARY = true;
+					if (!_deserializing)
+						this._Modify_ONLYCHILD_SALARY = true;
 				}
 			}
 		}
@@ -786,7 +812,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(oVERTIMEPAY.GetValueOrDefault() == nullable.GetValueOrDefault() & oVERTIMEPAY.HasValue == nullable.HasValue))
 				{
 					this._OVERTIME_PAY = value;
-					this._Modify_OVERTIME_PAY = true;
+					if (!_deserializing)
+						this._Modify_OVERTIME_PAY = true;
 				}
 			}
 		}
@@ -818,7 +845,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(oTHERPAY.GetValueOrDefault() == nullable.GetValueOrDefault() & oTHERPAY.HasValue == nullable.HasValue))
 				{
 					this._OTHER_PAY = value;
-					this._Modify_OTHER_PAY = true;
+					if (!_deserializing)
+						this._Modify_OTHER_PAY = true;
 				}
 			}
 		}
@@ -978,7 +1006,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(oFFICIALCARSALARY.GetValueOrDefault() == nullable.GetValueOrDefault() & oFFICIALCARSALARY.HasValue == nullable.HasValue))
 				{
 					this._OFFICIAL_CAR_SALARY = value;
-					this._Modify_OFFICIAL_CAR_SALARY = true;
+					if (!_deserializing)
+						this._Modify_OFFICIAL_CAR_SALARY = true;
 				}
 			}
 		}
@@ -1138,7 +1167,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(uNEMPLOYMENTINSURANCE.GetValueOrDefault() == nullable.GetValueOrDefault() & uNEMPLOYMENTINSURANCE.HasValue == nullable.HasValue))
 				{
 					this._UNEMPLOYMENT_INSURANCE = value;
-					this._Modify_UNEMPLOYMENT_INSURANCE = true;
+					if (!_deserializing)
+						this._Modify_UNEMPLOYMENT_INSURANCE = true;
 				}
 			}
 		}
@@ -1206,7 +1236,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(wAGESPAYABLE.GetValueOrDefault() == nullable.GetValueOrDefault() & wAGESPAYABLE.HasValue == nullable.HasValue))
 				{
 					this._WAGES_PAYABLE = value;
-					this._Modify_WAGES_PAYABLE = true;
+					if (!_deserializing)
+						this._Modify_WAGES_PAYABLE = true;
 				}
 			}
 		}
@@ -1334,7 +1365,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(tAKEWAGES.GetValueOrDefault() == nullable.GetValueOrDefault() & tAKEWAGES.HasValue == nullable.HasValue))
 				{
 					this._TAKE_WAGES = value;
-					this._Modify_TAKE_WAGES = true;
+					if (!_deserializing)
+						this._Modify_TAKE_WAGES = true;
 				}
 			}
 		}
@@ -1368,7 +1400,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if ((pAIDDATE.HasValue == nullable.HasValue ? pAIDDATE.HasValue && pAIDDATE.GetValueOrDefault() != nullable.GetValueOrDefault() : true))
 				{
 					this._PAID_DATE = value;
-					this._Modify_PAID_DATE = true;
+					if (!_deserializing)
+						this._Modify_PAID_DATE = true;
 				}
 			}
 		}
@@ -1404,7 +1437,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(pAIDSTATE.GetValueOrDefault() == nullable.GetValueOrDefault() & pAIDSTATE.HasValue == nullable.HasValue))
 				{
 					this._PAID_STATE = value;
-					this._Modify_PAID_STATE = true;
+					if (!_deserializing)
+						this._Modify_PAID_STATE = true;
 				}
 			}
 		}
@@ -1532,7 +1566,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (!(uPDATESTAFFID.GetValueOrDefault() == nullable.GetValueOrDefault() & uPDATESTAFFID.HasValue == nullable.HasValue))
 				{
 					this._UPDATE_STAFF_ID = value;
-					this._Modify_UPDATE_STAFF_ID = true;
+					if (!_deserializing)
+						this._Modify_UPDATE_STAFF_ID = true;
 				}
 			}
 		}
@@ -1562,7 +1597,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				if (this._UPDATE_STAFF_NAME != value)
 				{
 					this._UPDATE_STAFF_NAME = value;
-					this._Modify_UPDATE_STAFF_NAME = true;
+					if (!_deserializing)
+						this._Modify_UPDATE_STAFF_NAME = true;
 				}
 			}
 		}

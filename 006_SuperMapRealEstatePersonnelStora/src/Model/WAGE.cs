@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class WAGE : IWAGE, IModifyWAGE
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private string _WAGE_ID_Encrypt;
         [DataMember]
@@ -49,7 +65,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGE_ID != value)
                 {
                     _WAGE_ID = value;
-                    _Modify_WAGE_ID = true;
+                    if (!_deserializing)
+                        _Modify_WAGE_ID = true;
                 }
                 _WAGE_ID_Encrypt = null;
             }
@@ -74,7 +91,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -98,7 +116,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGEMARK_ID != value)
                 {
                     _WAGEMARK_ID = value;
-                    _Modify_WAGEMARK_ID = true;
+                    if (!_deserializing)
+                        _Modify_WAGEMARK_ID = true;
                 }
             }
         }
@@ -122,7 +141,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARY_NAME != value)
                 {
                     _SALARY_NAME = value;
-                    _Modify_SALARY_NAME = true;
+                    if (!_deserializing)
+                        _Modify_SALARY_NAME = true;
                 }
             }
         }
@@ -146,7 +166,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARY_TYPE != value)
                 {
                     _SALARY_TYPE = value;
-                    _Modify_SALARY_TYPE = true;
+                    if (!_deserializing)
+                        _Modify_SALARY_TYPE = true;
                 }
             }
         }
@@ -170,7 +191,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_SALARY_AMOUNT != value)
                 {
                     _SALARY_AMOUNT = value;
-                    _Modify_SALARY_AMOUNT = true;
+                    if (!_deserializing)
+                        _Modify_SALARY_AMOUNT = true;
                 }
             }
         }
@@ -194,7 +216,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGE_DATE != value)
                 {
                     _WAGE_DATE = value;
-                    _Modify_WAGE_DATE = true;
+                    if (!_deserializing)
+                        _Modify_WAGE_DATE = true;
                 }
             }
         }
@@ -218,7 +241,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGE_YEAR != value)
                 {
                     _WAGE_YEAR = value;
-                    _Modify_WAGE_YEAR = true;
+                    if (!_deserializing)
+                        _Modify_WAGE_YEAR = true;
                 }
             }
         }
@@ -242,7 +266,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGE_MONTH != value)
                 {
                     _WAGE_MONTH = value;
-                    _Modify_WAGE_MONTH = true;
+                    if (!_deserializing)
+                        _Modify_WAGE_MONTH = true;
                 }
             }
         }
@@ -266,7 +291,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGE_DESC != value)
                 {
                     _WAGE_DESC = value;
-                    _Modify_WAGE_DESC = true;
+                    if (!_deserializing)
+                        _Modify_WAGE_DESC = true;
                 }
             }
         }

@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class WAGEMARK : IWAGEMARK, IModifyWAGEMARK
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private string _WAGEMARK_ID_Encrypt;
         [DataMember]
@@ -49,7 +65,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGEMARK_ID != value)
                 {
                     _WAGEMARK_ID = value;
-                    _Modify_WAGEMARK_ID = true;
+                    if (!_deserializing)
+                        _Modify_WAGEMARK_ID = true;
                 }
                 _WAGEMARK_ID_Encrypt = null;
             }
@@ -74,7 +91,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGEMARK_NAME != value)
                 {
                     _WAGEMARK_NAME = value;
-                    _Modify_WAGEMARK_NAME = true;
+                    if (!_deserializing)
+                        _Modify_WAGEMARK_NAME = true;
                 }
             }
         }
@@ -98,7 +116,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -122,7 +141,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    _Modify_OPERATE_USERID = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -146,7 +166,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
                     _OPERATE_USER = value;
-                    _Modify_OPERATE_USER = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USER = true;
                 }
             }
         }
@@ -170,7 +191,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WAGEMARK_DESC != value)
                 {
                     _WAGEMARK_DESC = value;
-                    _Modify_WAGEMARK_DESC = true;
+                    if (!_deserializing)
+                        _Modify_WAGEMARK_DESC = true;
                 }
             }
         }

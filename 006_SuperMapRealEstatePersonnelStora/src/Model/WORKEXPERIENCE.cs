@@ -10,6 +10,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class WORKEXPERIENCE : IWORKEXPERIENCE, IModifyWORKEXPERIENCE
     {
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
 
         private string _WORKEXPERIENCE_ID_Encrypt;
         [DataMember]
@@ -49,7 +65,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WORKEXPERIENCE_ID != value)
                 {
                     _WORKEXPERIENCE_ID = value;
-                    _Modify_WORKEXPERIENCE_ID = true;
+                    if (!_deserializing)
+                        _Modify_WORKEXPERIENCE_ID = true;
                 }
                 _WORKEXPERIENCE_ID_Encrypt = null;
             }
@@ -74,7 +91,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_deserializing)
+                        _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -98,7 +116,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_STARTTIME != value)
                 {
                     _STARTTIME = value;
-                    _Modify_STARTTIME = true;
+                    if (!_deserializing)
+                        _Modify_STARTTIME = true;
                 }
             }
         }
@@ -170,7 +189,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_POST != value)
                 {
                     _POST = value;
-                    _Modify_POST = true;
+                    if (!_deserializing)
+                        _Modify_POST = true;
                 }
             }
         }
@@ -194,7 +214,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_RANK != value)
                 {
                     _RANK = value;
-                    _Modify_RANK = true;
+                    if (!_deserializing)
+                        _Modify_RANK = true;
                 }
             }
         }
@@ -242,7 +263,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WITNESS != value)
                 {
                     _WITNESS = value;
-                    _Modify_WITNESS = true;
+                    if (!_deserializing)
+                        _Modify_WITNESS = true;
                 }
             }
         }
@@ -266,7 +288,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WITNESS_PHONE != value)
                 {
                     _WITNESS_PHONE = value;
-                    _Modify_WITNESS_PHONE = true;
+                    if (!_deserializing)
+                        _Modify_WITNESS_PHONE = true;
                 }
             }
         }
@@ -290,7 +313,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -314,7 +338,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    _Modify_OPERATE_USERID = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -338,7 +363,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_OPERATE_USER != value)
                 {
                     _OPERATE_USER = value;
-                    _Modify_OPERATE_USER = true;
+                    if (!_deserializing)
+                        _Modify_OPERATE_USER = true;
                 }
             }
         }
@@ -362,7 +388,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 if (_WORKEXPERIENCE_DESC != value)
                 {
                     _WORKEXPERIENCE_DESC = value;
-                    _Modify_WORKEXPERIENCE_DESC = true;
+                    if (!_deserializing)
+                        _Modify_WORKEXPERIENCE_DESC = true;
                 }
             }
         }

@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class WORKLOCALE : IWORKLOCALE, IModifyWORKLOCALE
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region 成员变量
 
 
@@ -87,7 +103,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				// compare equal, so assigning null to a null id leaves the flag untouched.
 				if (_WORKLOCALE_ID != value) {
 					_WORKLOCALE_ID = value;
-					_Modify_WORKLOCALE_ID = true;
+					if (!_deserializing)
+						_Modify_WORKLOCALE_ID = true;
 				}
 				// The cached encrypted string is dropped on every assignment, even an unchanged
 				// one, so the next read re-encrypts the current id.

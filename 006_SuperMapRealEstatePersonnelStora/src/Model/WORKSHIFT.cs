@@ -11,6 +11,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
     [DataContract]
     public class WORKSHIFT : IWORKSHIFT, IModifyWORKSHIFT
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region 成员变量
 
 
@@ -144,7 +160,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if (_UPDATE_STAFF_ID != value) {
 					_UPDATE_STAFF_ID = value;
-					_Modify_UPDATE_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_UPDATE_STAFF_ID = true;
 				}
 			}
 		}
@@ -170,7 +187,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if (_UPDATE_STAFF_NAME != value) {
 					_UPDATE_STAFF_NAME = value;
-					_Modify_UPDATE_STAFF_NAME = true;
+					if (!_deserializing)
+						_Modify_UPDATE_STAFF_NAME = true;
 				}
 			}
 		}
@@ -196,7 +214,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if (_UPDATE_DATE != value) {
 					_UPDATE_DATE = value;
-					_Modify_UPDATE_DATE = true;
+					if (!_deserializing)
+						_Modify_UPDATE_DATE = true;
 				}
 			}
 		}
@@ -251,7 +270,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				// The flag is raised only on an actual change of id. Null to null is no change.
 				if (_WORKSHIFT_ID != value) {
 					_WORKSHIFT_ID = value;
-					_Modify_WORKSHIFT_ID = true;
+					if (!_deserializing)
+						_Modify_WORKSHIFT_ID = true;
 				}
 				// Always invalidates the cached encrypted string, so it cannot go stale after the
 				// id is reassigned.
@@ -280,7 +300,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if (_WORKSHIFT_NAME != value) {
 					_WORKSHIFT_NAME = value;
-					_Modify_WORKSHIFT_NAME = true;
+					if (!_deserializing)
+						_Modify_WORKSHIFT_NAME = true;
 				}
 			}
 		}
@@ -360,7 +381,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if (_PM_STARTTIME != value) {
 					_PM_STARTTIME = value;
-					_Modify_PM_STARTTIME = true;
+					if (!_deserializing)
+						_Modify_PM_STARTTIME = true;
 				}
 			}
 		}
@@ -386,7 +408,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 			{
 				if (_PM_ENDTIME != value) {
 					_PM_ENDTIME = value;
-					_Modify_PM_ENDTIME = true;
+					if (!_deserializing)
+						_Modify_PM_ENDTIME = true;
 				}
 			}
 		}

@@ -9,6 +9,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class WORKTIME:IWORKTIME,IModifyWORKTIME
 	{
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// Cached text form of WORKTIME_ID. It is kept beside the integer key, and each of the two
         /// properties keeps the other consistent, so either one can be sent over the wire.
@@ -77,7 +93,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 				        _WORKTIME_ID = value;
                         // The flag is only ever raised here and never lowered. Resetting it after
                         // a save is left to whoever sets Modify_WORKTIME_ID.
-                        _Modify_WORKTIME_ID = true;
+                        if (!_deserializing)
+                            _Modify_WORKTIME_ID = true;
                     }
                     // This runs even when the value did not change, so every assignment forces the
                     // next read of WORKTIME_ID_Encrypt to re-encode from the key. Without it, a
@@ -112,7 +129,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_STAFF_ID != value)
 			        {
 				        _STAFF_ID = value;
-                        _Modify_STAFF_ID = true;
+                        if (!_deserializing)
+                            _Modify_STAFF_ID = true;
 					}
 				}
         }
@@ -138,7 +156,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_WORKSHIFT_ID != value)
 			        {
 				        _WORKSHIFT_ID = value;
-                        _Modify_WORKSHIFT_ID = true;
+                        if (!_deserializing)
+                            _Modify_WORKSHIFT_ID = true;
 					}
 				}
         }
@@ -166,7 +185,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_WORKSHIFT_NAME != value)
 			        {
 				        _WORKSHIFT_NAME = value;
-                        _Modify_WORKSHIFT_NAME = true;
+                        if (!_deserializing)
+                            _Modify_WORKSHIFT_NAME = true;
 					}
 				}
         }
@@ -454,7 +474,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_UPDATE_STAFF_ID != value)
 			        {
 				        _UPDATE_STAFF_ID = value;
-                        _Modify_UPDATE_STAFF_ID = true;
+                        if (!_deserializing)
+                            _Modify_UPDATE_STAFF_ID = true;
 					}
 				}
         }
@@ -480,7 +501,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_UPDATE_STAFF_NAME != value)
 			        {
 				        _UPDATE_STAFF_NAME = value;
-                        _Modify_UPDATE_STAFF_NAME = true;
+                        if (!_deserializing)
+                            _Modify_UPDATE_STAFF_NAME = true;
 					}
 				}
         }
@@ -506,7 +528,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_UPDATE_DATE != value)
 			        {
 				        _UPDATE_DATE = value;
-                        _Modify_UPDATE_DATE = true;
+                        if (!_deserializing)
+                            _Modify_UPDATE_DATE = true;
 					}
 				}
         }
@@ -532,7 +555,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_WORKTIME_DESC != value)
 			        {
 				        _WORKTIME_DESC = value;
-                        _Modify_WORKTIME_DESC = true;
+                        if (!_deserializing)
+                            _Modify_WORKTIME_DESC = true;
 					}
 				}
         }

@@ -9,6 +9,22 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 	[DataContract]
 	public class WORKTIMERECORD:IWORKTIMERECORD,IModifyWORKTIMERECORD
 	{
+        // Members are read back in name order, so a flag can arrive before its value; while
+        // reading, setters leave the flags exactly as they were serialized.
+        private bool _deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _deserializing = false;
+        }
+
         /// <summary>
         /// Latitude of the clock event. Decimal keeps the stored digits exactly, so reloading the
         /// same coordinate from the database never counts as a change.
@@ -158,7 +174,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_PERSONNELPROINST_ID != value)
 			        {
 				        _PERSONNELPROINST_ID = value;
-                        _Modify_PERSONNELPROINST_ID = true;
+                        if (!_deserializing)
+                            _Modify_PERSONNELPROINST_ID = true;
 					}
 				}
         }
@@ -184,7 +201,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_WORKTIMERECORD_DESC != value)
 			        {
 				        _WORKTIMERECORD_DESC = value;
-                        _Modify_WORKTIMERECORD_DESC = true;
+                        if (!_deserializing)
+                            _Modify_WORKTIMERECORD_DESC = true;
 					}
 				}
         }
@@ -244,7 +262,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_WORKTIME_ID != value)
 			        {
 				        _WORKTIME_ID = value;
-                        _Modify_WORKTIME_ID = true;
+                        if (!_deserializing)
+                            _Modify_WORKTIME_ID = true;
 					}
 				}
         }
@@ -270,7 +289,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_STAFF_ID != value)
 			        {
 				        _STAFF_ID = value;
-                        _Modify_STAFF_ID = true;
+                        if (!_deserializing)
+                            _Modify_STAFF_ID = true;
 					}
 				}
         }
@@ -364,7 +384,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                     if (_WORKTIMERECORD_ID != value)
 			        {
 				        _WORKTIMERECORD_ID = value;
-                        _Modify_WORKTIMERECORD_ID = true;
+                        if (!_deserializing)
+                            _Modify_WORKTIMERECORD_ID = true;
                     }
                     // The cache is dropped unconditionally, even when the value is equal. This
                     // keeps the encrypted form derived from the current key.

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class ADDITIONAL: IADDITIONAL, IModifyADDITIONAL
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _ADDITIONAL_ID_Encrypt;
@@ -72,7 +88,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -197,7 +214,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_ID != value)
 				{
 					_OPERATE_ID = value;
-					_Modify_OPERATE_ID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_ID = true;
 				}
 			}
 		}
@@ -222,7 +240,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_NAME != value)
 				{
 					_OPERATE_NAME = value;
-					_Modify_OPERATE_NAME = true;
+					if (!_deserializing)
+						_Modify_OPERATE_NAME = true;
 				}
 			}
 		}
@@ -247,7 +266,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}

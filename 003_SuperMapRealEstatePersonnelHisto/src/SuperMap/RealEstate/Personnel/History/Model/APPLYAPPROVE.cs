@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class APPLYAPPROVE: IAPPLYAPPROVE, IModifyAPPLYAPPROVE
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private int? _APPROVE_TYPE;
@@ -102,7 +118,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -127,7 +144,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_deserializing)
+						_Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -272,7 +290,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_ID != value)
 				{
 					_PERSONNELPROINST_ID = value;
-					_Modify_PERSONNELPROINST_ID = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_ID = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class APPROVED: IAPPROVED, IModifyAPPROVED
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _APPROVED_ID_Encrypt;
@@ -72,7 +88,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_ID != value)
 				{
 					_PERSONNELPROINST_ID = value;
-					_Modify_PERSONNELPROINST_ID = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_ID = true;
 				}
 			}
 		}
@@ -97,7 +114,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PRODEF_ID != value)
 				{
 					_PRODEF_ID = value;
-					_Modify_PRODEF_ID = true;
+					if (!_deserializing)
+						_Modify_PRODEF_ID = true;
 				}
 			}
 		}
@@ -197,7 +215,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -222,7 +241,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_deserializing)
+						_Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -372,7 +392,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_TIME_EFFICIENCY != value)
 				{
 					_TIME_EFFICIENCY = value;
-					_Modify_TIME_EFFICIENCY = true;
+					if (!_deserializing)
+						_Modify_TIME_EFFICIENCY = true;
 				}
 			}
 		}

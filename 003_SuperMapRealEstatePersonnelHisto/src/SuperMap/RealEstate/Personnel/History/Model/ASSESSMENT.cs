@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class ASSESSMENT: IASSESSMENT, IModifyASSESSMENT
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _ASSESSMENT_ID_Encrypt;
@@ -72,7 +88,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -197,7 +214,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_YEAR_ASSESSMENT != value)
 				{
 					_YEAR_ASSESSMENT = value;
-					_Modify_YEAR_ASSESSMENT = true;
+					if (!_deserializing)
+						_Modify_YEAR_ASSESSMENT = true;
 				}
 			}
 		}
@@ -222,7 +240,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -247,7 +266,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -272,7 +292,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}

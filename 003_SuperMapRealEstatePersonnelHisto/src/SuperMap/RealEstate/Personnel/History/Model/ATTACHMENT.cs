@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class ATTACHMENT: IATTACHMENT, IModifyATTACHMENT
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _ATTACHMENT_ID_Encrypt;
@@ -72,7 +88,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RELATION_ID != value)
 				{
 					_RELATION_ID = value;
-					_Modify_RELATION_ID = true;
+					if (!_deserializing)
+						_Modify_RELATION_ID = true;
 				}
 			}
 		}
@@ -97,7 +114,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RELATION_TABLE != value)
 				{
 					_RELATION_TABLE = value;
-					_Modify_RELATION_TABLE = true;
+					if (!_deserializing)
+						_Modify_RELATION_TABLE = true;
 				}
 			}
 		}
@@ -122,7 +140,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -197,7 +216,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -222,7 +242,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -247,7 +268,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}

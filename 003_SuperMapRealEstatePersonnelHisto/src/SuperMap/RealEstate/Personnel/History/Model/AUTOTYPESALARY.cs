@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class AUTOTYPESALARY: IAUTOTYPESALARY, IModifyAUTOTYPESALARY
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		/// <summary>
@@ -95,7 +111,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_POSITION_ID != value)
 				{				
 					_POSITION_ID = value;
-					_Modify_POSITION_ID = true;
+					if (!_deserializing)
+						_Modify_POSITION_ID = true;
 				}
 			}
 		}
@@ -120,7 +137,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_NAME != value)
 				{				
 					_SALARY_NAME = value;
-					_Modify_SALARY_NAME = true;
+					if (!_deserializing)
+						_Modify_SALARY_NAME = true;
 				}
 			}
 		}
@@ -145,7 +163,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_TYPE != value)
 				{				
 					_SALARY_TYPE = value;
-					_Modify_SALARY_TYPE = true;
+					if (!_deserializing)
+						_Modify_SALARY_TYPE = true;
 				}
 			}
 		}
@@ -174,7 +193,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_AMOUNT != value)
 				{				
 					_SALARY_AMOUNT = value;
-					_Modify_SALARY_AMOUNT = true;
+					if (!_deserializing)
+						_Modify_SALARY_AMOUNT = true;
 				}
 			}
 		}
@@ -199,7 +219,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_INDEX != value)
 				{				
 					_SALARY_INDEX = value;
-					_Modify_SALARY_INDEX = true;
+					if (!_deserializing)
+						_Modify_SALARY_INDEX = true;
 				}
 			}
 		}
@@ -224,7 +245,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{				
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -249,7 +271,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{				
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -274,7 +297,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{				
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -299,7 +323,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_DESC != value)
 				{				
 					_SALARY_DESC = value;
-					_Modify_SALARY_DESC = true;
+					if (!_deserializing)
+						_Modify_SALARY_DESC = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class DEPARTMENT: IDEPARTMENT, IModifyDEPARTMENT
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		/// <summary>
@@ -251,7 +267,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{				
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -276,7 +293,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{				
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -301,7 +319,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{				
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class FAMILY: IFAMILY, IModifyFAMILY
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		/// <summary>
@@ -95,7 +111,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{				
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -228,7 +245,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_POLITICAL_VISAGE != value)
 				{				
 					_POLITICAL_VISAGE = value;
-					_Modify_POLITICAL_VISAGE = true;
+					if (!_deserializing)
+						_Modify_POLITICAL_VISAGE = true;
 				}
 			}
 		}
@@ -307,7 +325,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{				
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -332,7 +351,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{				
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -357,7 +377,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{				
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class INOUTRECORD: IINOUTRECORD, IModifyINOUTRECORD
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _INOUTRECORD_ID_Encrypt;
@@ -72,7 +88,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -197,7 +214,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_VISIT_TIME != value)
 				{
 					_VISIT_TIME = value;
-					_Modify_VISIT_TIME = true;
+					if (!_deserializing)
+						_Modify_VISIT_TIME = true;
 				}
 			}
 		}
@@ -247,7 +265,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RETURN_TIME != value)
 				{
 					_RETURN_TIME = value;
-					_Modify_RETURN_TIME = true;
+					if (!_deserializing)
+						_Modify_RETURN_TIME = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class JOINTLYSIGN: IJOINTLYSIGN, IModifyJOINTLYSIGN
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _JOINTLYSIGN_ID_Encrypt;
@@ -72,7 +88,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_ID != value)
 				{
 					_PERSONNELPROINST_ID = value;
-					_Modify_PERSONNELPROINST_ID = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_ID = true;
 				}
 			}
 		}
@@ -122,7 +139,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_TENDER_ID != value)
 				{
 					_TENDER_ID = value;
-					_Modify_TENDER_ID = true;
+					if (!_deserializing)
+						_Modify_TENDER_ID = true;
 				}
 			}
 		}
@@ -222,7 +240,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_USER_IDS != value)
 				{
 					_USER_IDS = value;
-					_Modify_USER_IDS = true;
+					if (!_deserializing)
+						_Modify_USER_IDS = true;
 				}
 			}
 		}
@@ -247,7 +266,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_USER_NAMES != value)
 				{
 					_USER_NAMES = value;
-					_Modify_USER_NAMES = true;
+					if (!_deserializing)
+						_Modify_USER_NAMES = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class LEARNINGEXPERIENCE: ILEARNINGEXPERIENCE, IModifyLEARNINGEXPERIENCE
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _LEARNINGEXPERIENCE_ID_Encrypt;
@@ -72,7 +88,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -347,7 +364,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_TECHNICAL_POSITION != value)
 				{
 					_TECHNICAL_POSITION = value;
-					_Modify_TECHNICAL_POSITION = true;
+					if (!_deserializing)
+						_Modify_TECHNICAL_POSITION = true;
 				}
 			}
 		}
@@ -372,7 +390,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SKILL_CLASS != value)
 				{
 					_SKILL_CLASS = value;
-					_Modify_SKILL_CLASS = true;
+					if (!_deserializing)
+						_Modify_SKILL_CLASS = true;
 				}
 			}
 		}
@@ -522,7 +541,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_QUALIFICATION_CERTIFICATE != value)
 				{
 					_QUALIFICATION_CERTIFICATE = value;
-					_Modify_QUALIFICATION_CERTIFICATE = true;
+					if (!_deserializing)
+						_Modify_QUALIFICATION_CERTIFICATE = true;
 				}
 			}
 		}
@@ -547,7 +567,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_QUALIFICATION_LEVEL != value)
 				{
 					_QUALIFICATION_LEVEL = value;
-					_Modify_QUALIFICATION_LEVEL = true;
+					if (!_deserializing)
+						_Modify_QUALIFICATION_LEVEL = true;
 				}
 			}
 		}
@@ -572,7 +593,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_QUALIFICATION_DATE != value)
 				{
 					_QUALIFICATION_DATE = value;
-					_Modify_QUALIFICATION_DATE = true;
+					if (!_deserializing)
+						_Modify_QUALIFICATION_DATE = true;
 				}
 			}
 		}
@@ -597,7 +619,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -622,7 +645,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -647,7 +671,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class PASSPORT: IPASSPORT, IModifyPASSPORT
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _PASSPORT_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PASSPORT_ID != value)
 				{
 					_PASSPORT_ID = value;
-					_Modify_PASSPORT_ID = true;
+					if (!_deserializing)
+						_Modify_PASSPORT_ID = true;
 				}
 				_PASSPORT_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -97,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PASSPORT_STATE != value)
 				{
 					_PASSPORT_STATE = value;
-					_Modify_PASSPORT_STATE = true;
+					if (!_deserializing)
+						_Modify_PASSPORT_STATE = true;
 				}
 			}
 		}
@@ -122,7 +141,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PASSPORT_TYPE != value)
 				{
 					_PASSPORT_TYPE = value;
-					_Modify_PASSPORT_TYPE = true;
+					if (!_deserializing)
+						_Modify_PASSPORT_TYPE = true;
 				}
 			}
 		}
@@ -147,7 +167,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PASSPORT_NUM != value)
 				{
 					_PASSPORT_NUM = value;
-					_Modify_PASSPORT_NUM = true;
+					if (!_deserializing)
+						_Modify_PASSPORT_NUM = true;
 				}
 			}
 		}
@@ -247,7 +268,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -272,7 +294,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -297,7 +320,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}

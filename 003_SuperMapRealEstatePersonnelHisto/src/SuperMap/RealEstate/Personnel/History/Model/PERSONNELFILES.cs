@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class PERSONNELFILES: IPERSONNELFILES, IModifyPERSONNELFILES
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private int? _OPERATE_USERID;
@@ -27,7 +43,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -52,7 +69,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -77,7 +95,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELFILES_DESC != value)
 				{
 					_PERSONNELFILES_DESC = value;
-					_Modify_PERSONNELFILES_DESC = true;
+					if (!_deserializing)
+						_Modify_PERSONNELFILES_DESC = true;
 				}
 			}
 		}
@@ -121,7 +140,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELFILES_ID != value)
 				{
 					_PERSONNELFILES_ID = value;
-					_Modify_PERSONNELFILES_ID = true;
+					if (!_deserializing)
+						_Modify_PERSONNELFILES_ID = true;
 				}
 				_PERSONNELFILES_ID_Encrypt = null;
 			}
@@ -147,7 +167,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELFILES_CODE != value)
 				{
 					_PERSONNELFILES_CODE = value;
-					_Modify_PERSONNELFILES_CODE = true;
+					if (!_deserializing)
+						_Modify_PERSONNELFILES_CODE = true;
 				}
 			}
 		}
@@ -172,7 +193,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -222,7 +244,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELFILES_TYPE != value)
 				{
 					_PERSONNELFILES_TYPE = value;
-					_Modify_PERSONNELFILES_TYPE = true;
+					if (!_deserializing)
+						_Modify_PERSONNELFILES_TYPE = true;
 				}
 			}
 		}
@@ -272,7 +295,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OUTDATE != value)
 				{
 					_OUTDATE = value;
-					_Modify_OUTDATE = true;
+					if (!_deserializing)
+						_Modify_OUTDATE = true;
 				}
 			}
 		}
@@ -297,7 +321,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OUTREASON != value)
 				{
 					_OUTREASON = value;
-					_Modify_OUTREASON = true;
+					if (!_deserializing)
+						_Modify_OUTREASON = true;
 				}
 			}
 		}
@@ -322,7 +347,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_TRANSFERRED_UNIT != value)
 				{
 					_TRANSFERRED_UNIT = value;
-					_Modify_TRANSFERRED_UNIT = true;
+					if (!_deserializing)
+						_Modify_TRANSFERRED_UNIT = true;
 				}
 			}
 		}
@@ -347,7 +373,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OUTTYPE != value)
 				{
 					_OUTTYPE = value;
-					_Modify_OUTTYPE = true;
+					if (!_deserializing)
+						_Modify_OUTTYPE = true;
 				}
 			}
 		}
@@ -372,7 +399,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_TRANSFER_FORM != value)
 				{
 					_TRANSFER_FORM = value;
-					_Modify_TRANSFER_FORM = true;
+					if (!_deserializing)
+						_Modify_TRANSFER_FORM = true;
 				}
 			}
 		}
@@ -397,7 +425,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RECIPIENT != value)
 				{
 					_RECIPIENT = value;
-					_Modify_RECIPIENT = true;
+					if (!_deserializing)
+						_Modify_RECIPIENT = true;
 				}
 			}
 		}
@@ -422,7 +451,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class PERSONNELPROINST: IPERSONNELPROINST, IModifyPERSONNELPROINST
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _PERSONNELPROINST_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_ID != value)
 				{
 					_PERSONNELPROINST_ID = value;
-					_Modify_PERSONNELPROINST_ID = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_ID = true;
 				}
 				_PERSONNELPROINST_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PROINST_ID != value)
 				{
 					_PROINST_ID = value;
-					_Modify_PROINST_ID = true;
+					if (!_deserializing)
+						_Modify_PROINST_ID = true;
 				}
 			}
 		}
@@ -97,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PRODEF_ID != value)
 				{
 					_PRODEF_ID = value;
-					_Modify_PRODEF_ID = true;
+					if (!_deserializing)
+						_Modify_PRODEF_ID = true;
 				}
 			}
 		}
@@ -197,7 +216,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -222,7 +242,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_deserializing)
+						_Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -297,7 +318,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_NOWSTAFF_ID != value)
 				{
 					_NOWSTAFF_ID = value;
-					_Modify_NOWSTAFF_ID = true;
+					if (!_deserializing)
+						_Modify_NOWSTAFF_ID = true;
 				}
 			}
 		}
@@ -322,7 +344,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_NOWSTAFF_NAME != value)
 				{
 					_NOWSTAFF_NAME = value;
-					_Modify_NOWSTAFF_NAME = true;
+					if (!_deserializing)
+						_Modify_NOWSTAFF_NAME = true;
 				}
 			}
 		}
@@ -347,7 +370,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_NOWACTDEF_IDS != value)
 				{
 					_NOWACTDEF_IDS = value;
-					_Modify_NOWACTDEF_IDS = true;
+					if (!_deserializing)
+						_Modify_NOWACTDEF_IDS = true;
 				}
 			}
 		}
@@ -372,7 +396,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_CREATEDATE != value)
 				{
 					_PERSONNELPROINST_CREATEDATE = value;
-					_Modify_PERSONNELPROINST_CREATEDATE = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_CREATEDATE = true;
 				}
 			}
 		}
@@ -397,7 +422,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_ENDDATE != value)
 				{
 					_PERSONNELPROINST_ENDDATE = value;
-					_Modify_PERSONNELPROINST_ENDDATE = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_ENDDATE = true;
 				}
 			}
 		}
@@ -422,7 +448,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_NEXTID != value)
 				{
 					_PERSONNELPROINST_NEXTID = value;
-					_Modify_PERSONNELPROINST_NEXTID = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_NEXTID = true;
 				}
 			}
 		}
@@ -447,7 +474,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_STATE != value)
 				{
 					_PERSONNELPROINST_STATE = value;
-					_Modify_PERSONNELPROINST_STATE = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_STATE = true;
 				}
 			}
 		}
@@ -472,7 +500,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_FIELD != value)
 				{
 					_PERSONNELPROINST_FIELD = value;
-					_Modify_PERSONNELPROINST_FIELD = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_FIELD = true;
 				}
 			}
 		}
@@ -497,7 +526,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_DESC != value)
 				{
 					_PERSONNELPROINST_DESC = value;
-					_Modify_PERSONNELPROINST_DESC = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_DESC = true;
 				}
 			}
 		}

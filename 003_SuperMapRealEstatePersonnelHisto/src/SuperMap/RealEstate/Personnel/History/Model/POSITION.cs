@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class POSITION: IPOSITION, IModifyPOSITION
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _POSITION_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_POSITION_ID != value)
 				{
 					_POSITION_ID = value;
-					_Modify_POSITION_ID = true;
+					if (!_deserializing)
+						_Modify_POSITION_ID = true;
 				}
 				_POSITION_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -122,7 +140,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_VARIANT_TYPE != value)
 				{
 					_VARIANT_TYPE = value;
-					_Modify_VARIANT_TYPE = true;
+					if (!_deserializing)
+						_Modify_VARIANT_TYPE = true;
 				}
 			}
 		}
@@ -222,7 +241,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_QUASI_UNIT != value)
 				{
 					_QUASI_UNIT = value;
-					_Modify_QUASI_UNIT = true;
+					if (!_deserializing)
+						_Modify_QUASI_UNIT = true;
 				}
 			}
 		}
@@ -247,7 +267,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_QUASI_DEPT != value)
 				{
 					_QUASI_DEPT = value;
-					_Modify_QUASI_DEPT = true;
+					if (!_deserializing)
+						_Modify_QUASI_DEPT = true;
 				}
 			}
 		}
@@ -272,7 +293,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_QUASI_POST != value)
 				{
 					_QUASI_POST = value;
-					_Modify_QUASI_POST = true;
+					if (!_deserializing)
+						_Modify_QUASI_POST = true;
 				}
 			}
 		}
@@ -297,7 +319,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_QUASI_EXEMPT_DUTY != value)
 				{
 					_QUASI_EXEMPT_DUTY = value;
-					_Modify_QUASI_EXEMPT_DUTY = true;
+					if (!_deserializing)
+						_Modify_QUASI_EXEMPT_DUTY = true;
 				}
 			}
 		}
@@ -322,7 +345,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REWARDS_PUNISHMENTS != value)
 				{
 					_REWARDS_PUNISHMENTS = value;
-					_Modify_REWARDS_PUNISHMENTS = true;
+					if (!_deserializing)
+						_Modify_REWARDS_PUNISHMENTS = true;
 				}
 			}
 		}
@@ -372,7 +396,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REMOVAL_REASON != value)
 				{
 					_REMOVAL_REASON = value;
-					_Modify_REMOVAL_REASON = true;
+					if (!_deserializing)
+						_Modify_REMOVAL_REASON = true;
 				}
 			}
 		}
@@ -397,7 +422,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSON_RESUME != value)
 				{
 					_PERSON_RESUME = value;
-					_Modify_PERSON_RESUME = true;
+					if (!_deserializing)
+						_Modify_PERSON_RESUME = true;
 				}
 			}
 		}
@@ -422,7 +448,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REPORTING_UNIT != value)
 				{
 					_REPORTING_UNIT = value;
-					_Modify_REPORTING_UNIT = true;
+					if (!_deserializing)
+						_Modify_REPORTING_UNIT = true;
 				}
 			}
 		}
@@ -522,7 +549,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_POSITION_TYPE != value)
 				{
 					_POSITION_TYPE = value;
-					_Modify_POSITION_TYPE = true;
+					if (!_deserializing)
+						_Modify_POSITION_TYPE = true;
 				}
 			}
 		}
@@ -547,7 +575,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_TRIALAPPOINTMENT_DATE != value)
 				{
 					_TRIALAPPOINTMENT_DATE = value;
-					_Modify_TRIALAPPOINTMENT_DATE = true;
+					if (!_deserializing)
+						_Modify_TRIALAPPOINTMENT_DATE = true;
 				}
 			}
 		}
@@ -572,7 +601,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -597,7 +627,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -622,7 +653,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -647,7 +679,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_POSITION_DESC != value)
 				{
 					_POSITION_DESC = value;
-					_Modify_POSITION_DESC = true;
+					if (!_deserializing)
+						_Modify_POSITION_DESC = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class POSTSALARY: IPOSTSALARY, IModifyPOSTSALARY
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _POSTSALARY_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_POSTSALARY_ID != value)
 				{
 					_POSTSALARY_ID = value;
-					_Modify_POSTSALARY_ID = true;
+					if (!_deserializing)
+						_Modify_POSTSALARY_ID = true;
 				}
 				_POSTSALARY_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_POSITION_ID != value)
 				{
 					_POSITION_ID = value;
-					_Modify_POSITION_ID = true;
+					if (!_deserializing)
+						_Modify_POSITION_ID = true;
 				}
 			}
 		}
@@ -97,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_RANK != value)
 				{
 					_STAFF_RANK = value;
-					_Modify_STAFF_RANK = true;
+					if (!_deserializing)
+						_Modify_STAFF_RANK = true;
 				}
 			}
 		}
@@ -197,7 +216,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WELFARE_ALLOWANCE != value)
 				{
 					_WELFARE_ALLOWANCE = value;
-					_Modify_WELFARE_ALLOWANCE = true;
+					if (!_deserializing)
+						_Modify_WELFARE_ALLOWANCE = true;
 				}
 			}
 		}
@@ -272,7 +292,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_UNEMPLOYMENT_INSURANCE != value)
 				{
 					_UNEMPLOYMENT_INSURANCE = value;
-					_Modify_UNEMPLOYMENT_INSURANCE = true;
+					if (!_deserializing)
+						_Modify_UNEMPLOYMENT_INSURANCE = true;
 				}
 			}
 		}
@@ -372,7 +393,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGE_PAYABLE != value)
 				{
 					_WAGE_PAYABLE = value;
-					_Modify_WAGE_PAYABLE = true;
+					if (!_deserializing)
+						_Modify_WAGE_PAYABLE = true;
 				}
 			}
 		}
@@ -422,7 +444,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -447,7 +470,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -472,7 +496,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -497,7 +522,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_DESC != value)
 				{
 					_SALARY_DESC = value;
-					_Modify_SALARY_DESC = true;
+					if (!_deserializing)
+						_Modify_SALARY_DESC = true;
 				}
 			}
 		}

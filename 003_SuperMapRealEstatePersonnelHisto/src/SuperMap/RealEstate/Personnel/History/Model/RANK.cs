@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class RANK: IRANK, IModifyRANK
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private int? _OPERATE_USERID;
@@ -27,7 +43,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -52,7 +69,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -77,7 +95,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RANK_DESC != value)
 				{
 					_RANK_DESC = value;
-					_Modify_RANK_DESC = true;
+					if (!_deserializing)
+						_Modify_RANK_DESC = true;
 				}
 			}
 		}
@@ -102,7 +121,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -146,7 +166,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RANK_ID != value)
 				{
 					_RANK_ID = value;
-					_Modify_RANK_ID = true;
+					if (!_deserializing)
+						_Modify_RANK_ID = true;
 				}
 				_RANK_ID_Encrypt = null;
 			}
@@ -172,7 +193,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RANK_NAME != value)
 				{
 					_RANK_NAME = value;
-					_Modify_RANK_NAME = true;
+					if (!_deserializing)
+						_Modify_RANK_NAME = true;
 				}
 			}
 		}
@@ -197,7 +219,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RANK_EN != value)
 				{
 					_RANK_EN = value;
-					_Modify_RANK_EN = true;
+					if (!_deserializing)
+						_Modify_RANK_EN = true;
 				}
 			}
 		}
@@ -222,7 +245,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RANK_VALID != value)
 				{
 					_RANK_VALID = value;
-					_Modify_RANK_VALID = true;
+					if (!_deserializing)
+						_Modify_RANK_VALID = true;
 				}
 			}
 		}
@@ -247,7 +271,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RANK_PID != value)
 				{
 					_RANK_PID = value;
-					_Modify_RANK_PID = true;
+					if (!_deserializing)
+						_Modify_RANK_PID = true;
 				}
 			}
 		}
@@ -272,7 +297,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RANK_INDEX != value)
 				{
 					_RANK_INDEX = value;
-					_Modify_RANK_INDEX = true;
+					if (!_deserializing)
+						_Modify_RANK_INDEX = true;
 				}
 			}
 		}
@@ -297,7 +323,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RANK_CODE != value)
 				{
 					_RANK_CODE = value;
-					_Modify_RANK_CODE = true;
+					if (!_deserializing)
+						_Modify_RANK_CODE = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class REWARDPUNISHMENT: IREWARDPUNISHMENT, IModifyREWARDPUNISHMENT
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _REWARDPUNISHMENT_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REWARDPUNISHMENT_ID != value)
 				{
 					_REWARDPUNISHMENT_ID = value;
-					_Modify_REWARDPUNISHMENT_ID = true;
+					if (!_deserializing)
+						_Modify_REWARDPUNISHMENT_ID = true;
 				}
 				_REWARDPUNISHMENT_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -97,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REWARDPUNISHMENT_UNIT != value)
 				{
 					_REWARDPUNISHMENT_UNIT = value;
-					_Modify_REWARDPUNISHMENT_UNIT = true;
+					if (!_deserializing)
+						_Modify_REWARDPUNISHMENT_UNIT = true;
 				}
 			}
 		}
@@ -122,7 +141,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REWARDPUNISHMENT_TYPE != value)
 				{
 					_REWARDPUNISHMENT_TYPE = value;
-					_Modify_REWARDPUNISHMENT_TYPE = true;
+					if (!_deserializing)
+						_Modify_REWARDPUNISHMENT_TYPE = true;
 				}
 			}
 		}
@@ -147,7 +167,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REWARDPUNISHMENT_MEASURES != value)
 				{
 					_REWARDPUNISHMENT_MEASURES = value;
-					_Modify_REWARDPUNISHMENT_MEASURES = true;
+					if (!_deserializing)
+						_Modify_REWARDPUNISHMENT_MEASURES = true;
 				}
 			}
 		}
@@ -172,7 +193,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REWARDPUNISHMENT_DATE != value)
 				{
 					_REWARDPUNISHMENT_DATE = value;
-					_Modify_REWARDPUNISHMENT_DATE = true;
+					if (!_deserializing)
+						_Modify_REWARDPUNISHMENT_DATE = true;
 				}
 			}
 		}
@@ -197,7 +219,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REWARDPUNISHMENT_SITUATION != value)
 				{
 					_REWARDPUNISHMENT_SITUATION = value;
-					_Modify_REWARDPUNISHMENT_SITUATION = true;
+					if (!_deserializing)
+						_Modify_REWARDPUNISHMENT_SITUATION = true;
 				}
 			}
 		}
@@ -222,7 +245,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -247,7 +271,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -272,7 +297,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -297,7 +323,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REWARDPUNISHMENT_DESC != value)
 				{
 					_REWARDPUNISHMENT_DESC = value;
-					_Modify_REWARDPUNISHMENT_DESC = true;
+					if (!_deserializing)
+						_Modify_REWARDPUNISHMENT_DESC = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class SALARY: ISALARY, IModifySALARY
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _SALARY_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_ID != value)
 				{
 					_SALARY_ID = value;
-					_Modify_SALARY_ID = true;
+					if (!_deserializing)
+						_Modify_SALARY_ID = true;
 				}
 				_SALARY_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -147,7 +165,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGEMARK_ID != value)
 				{
 					_WAGEMARK_ID = value;
-					_Modify_WAGEMARK_ID = true;
+					if (!_deserializing)
+						_Modify_WAGEMARK_ID = true;
 				}
 			}
 		}
@@ -172,7 +191,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PAY_TIMES != value)
 				{
 					_PAY_TIMES = value;
-					_Modify_PAY_TIMES = true;
+					if (!_deserializing)
+						_Modify_PAY_TIMES = true;
 				}
 			}
 		}
@@ -247,7 +267,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OVERTIME_PAY != value)
 				{
 					_OVERTIME_PAY = value;
-					_Modify_OVERTIME_PAY = true;
+					if (!_deserializing)
+						_Modify_OVERTIME_PAY = true;
 				}
 			}
 		}
@@ -322,7 +343,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OTHER_PAY != value)
 				{
 					_OTHER_PAY = value;
-					_Modify_OTHER_PAY = true;
+					if (!_deserializing)
+						_Modify_OTHER_PAY = true;
 				}
 			}
 		}
@@ -347,7 +369,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WELFARE_ALLOWANCE != value)
 				{
 					_WELFARE_ALLOWANCE = value;
-					_Modify_WELFARE_ALLOWANCE = true;
+					if (!_deserializing)
+						_Modify_WELFARE_ALLOWANCE = true;
 				}
 			}
 		}
@@ -372,7 +395,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGE_PAYABLE != value)
 				{
 					_WAGE_PAYABLE = value;
-					_Modify_WAGE_PAYABLE = true;
+					if (!_deserializing)
+						_Modify_WAGE_PAYABLE = true;
 				}
 			}
 		}
@@ -447,7 +471,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_UNEMPLOYMENT_INSURANCE != value)
 				{
 					_UNEMPLOYMENT_INSURANCE = value;
-					_Modify_UNEMPLOYMENT_INSURANCE = true;
+					if (!_deserializing)
+						_Modify_UNEMPLOYMENT_INSURANCE = true;
 				}
 			}
 		}
@@ -572,7 +597,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REAL_WAGES != value)
 				{
 					_REAL_WAGES = value;
-					_Modify_REAL_WAGES = true;
+					if (!_deserializing)
+						_Modify_REAL_WAGES = true;
 				}
 			}
 		}
@@ -597,7 +623,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RELEASEDATE != value)
 				{
 					_RELEASEDATE = value;
-					_Modify_RELEASEDATE = true;
+					if (!_deserializing)
+						_Modify_RELEASEDATE = true;
 				}
 			}
 		}
@@ -622,7 +649,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGE_LEVEL != value)
 				{
 					_WAGE_LEVEL = value;
-					_Modify_WAGE_LEVEL = true;
+					if (!_deserializing)
+						_Modify_WAGE_LEVEL = true;
 				}
 			}
 		}
@@ -647,7 +675,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -672,7 +701,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -697,7 +727,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -747,7 +778,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_DESC != value)
 				{
 					_SALARY_DESC = value;
-					_Modify_SALARY_DESC = true;
+					if (!_deserializing)
+						_Modify_SALARY_DESC = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class SERVICECONTRACT: ISERVICECONTRACT, IModifySERVICECONTRACT
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _SERVICECONTRACT_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SERVICECONTRACT_ID != value)
 				{
 					_SERVICECONTRACT_ID = value;
-					_Modify_SERVICECONTRACT_ID = true;
+					if (!_deserializing)
+						_Modify_SERVICECONTRACT_ID = true;
 				}
 				_SERVICECONTRACT_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -97,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SERVICECONTRACT_STATE != value)
 				{
 					_SERVICECONTRACT_STATE = value;
-					_Modify_SERVICECONTRACT_STATE = true;
+					if (!_deserializing)
+						_Modify_SERVICECONTRACT_STATE = true;
 				}
 			}
 		}
@@ -147,7 +166,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REMINDER_DATE != value)
 				{
 					_REMINDER_DATE = value;
-					_Modify_REMINDER_DATE = true;
+					if (!_deserializing)
+						_Modify_REMINDER_DATE = true;
 				}
 			}
 		}
@@ -172,7 +192,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SIGNING_TIME != value)
 				{
 					_SIGNING_TIME = value;
-					_Modify_SIGNING_TIME = true;
+					if (!_deserializing)
+						_Modify_SIGNING_TIME = true;
 				}
 			}
 		}
@@ -197,7 +218,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REMINDER_MONTH != value)
 				{
 					_REMINDER_MONTH = value;
-					_Modify_REMINDER_MONTH = true;
+					if (!_deserializing)
+						_Modify_REMINDER_MONTH = true;
 				}
 			}
 		}
@@ -222,7 +244,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SERVICECONTRACT_PATH != value)
 				{
 					_SERVICECONTRACT_PATH = value;
-					_Modify_SERVICECONTRACT_PATH = true;
+					if (!_deserializing)
+						_Modify_SERVICECONTRACT_PATH = true;
 				}
 			}
 		}
@@ -297,7 +320,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -322,7 +346,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -347,7 +372,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -372,7 +398,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SERVICECONTRACT_DESC != value)
 				{
 					_SERVICECONTRACT_DESC = value;
-					_Modify_SERVICECONTRACT_DESC = true;
+					if (!_deserializing)
+						_Modify_SERVICECONTRACT_DESC = true;
 				}
 			}
 		}

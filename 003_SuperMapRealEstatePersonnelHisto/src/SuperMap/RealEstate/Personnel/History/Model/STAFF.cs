@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class STAFF: ISTAFF, IModifySTAFF
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private DateTime? _RETIRE_DATE;
@@ -27,7 +43,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_RETIRE_DATE != value)
 				{
 					_RETIRE_DATE = value;
-					_Modify_RETIRE_DATE = true;
+					if (!_deserializing)
+						_Modify_RETIRE_DATE = true;
 				}
 			}
 		}
@@ -77,7 +94,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WORK_EXPERIENCE != value)
 				{
 					_WORK_EXPERIENCE = value;
-					_Modify_WORK_EXPERIENCE = true;
+					if (!_deserializing)
+						_Modify_WORK_EXPERIENCE = true;
 				}
 			}
 		}
@@ -102,7 +120,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_TRAINING_INVESTIGATION != value)
 				{
 					_TRAINING_INVESTIGATION = value;
-					_Modify_TRAINING_INVESTIGATION = true;
+					if (!_deserializing)
+						_Modify_TRAINING_INVESTIGATION = true;
 				}
 			}
 		}
@@ -177,7 +196,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PARTTIME_JOBS != value)
 				{
 					_PARTTIME_JOBS = value;
-					_Modify_PARTTIME_JOBS = true;
+					if (!_deserializing)
+						_Modify_PARTTIME_JOBS = true;
 				}
 			}
 		}
@@ -202,7 +222,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_STATE != value)
 				{
 					_STAFF_STATE = value;
-					_Modify_STAFF_STATE = true;
+					if (!_deserializing)
+						_Modify_STAFF_STATE = true;
 				}
 			}
 		}
@@ -227,7 +248,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WORKING_YEARS != value)
 				{
 					_WORKING_YEARS = value;
-					_Modify_WORKING_YEARS = true;
+					if (!_deserializing)
+						_Modify_WORKING_YEARS = true;
 				}
 			}
 		}
@@ -302,7 +324,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_AGE != value)
 				{
 					_STAFF_AGE = value;
-					_Modify_STAFF_AGE = true;
+					if (!_deserializing)
+						_Modify_STAFF_AGE = true;
 				}
 			}
 		}
@@ -327,7 +350,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_RANK != value)
 				{
 					_STAFF_RANK = value;
-					_Modify_STAFF_RANK = true;
+					if (!_deserializing)
+						_Modify_STAFF_RANK = true;
 				}
 			}
 		}
@@ -352,7 +376,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGE_LEVEL != value)
 				{
 					_WAGE_LEVEL = value;
-					_Modify_WAGE_LEVEL = true;
+					if (!_deserializing)
+						_Modify_WAGE_LEVEL = true;
 				}
 			}
 		}
@@ -477,7 +502,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SKILL_LEVEL != value)
 				{
 					_SKILL_LEVEL = value;
-					_Modify_SKILL_LEVEL = true;
+					if (!_deserializing)
+						_Modify_SKILL_LEVEL = true;
 				}
 			}
 		}
@@ -502,7 +528,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SKILL_GRADE != value)
 				{
 					_SKILL_GRADE = value;
-					_Modify_SKILL_GRADE = true;
+					if (!_deserializing)
+						_Modify_SKILL_GRADE = true;
 				}
 			}
 		}
@@ -527,7 +554,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_VOCATIONAL_QUALIFICATION != value)
 				{
 					_VOCATIONAL_QUALIFICATION = value;
-					_Modify_VOCATIONAL_QUALIFICATION = true;
+					if (!_deserializing)
+						_Modify_VOCATIONAL_QUALIFICATION = true;
 				}
 			}
 		}
@@ -552,7 +580,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_VOCATIONAL_GRADE != value)
 				{
 					_VOCATIONAL_GRADE = value;
-					_Modify_VOCATIONAL_GRADE = true;
+					if (!_deserializing)
+						_Modify_VOCATIONAL_GRADE = true;
 				}
 			}
 		}
@@ -577,7 +606,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OCCUPATIONAL_REQUIREMENTS != value)
 				{
 					_OCCUPATIONAL_REQUIREMENTS = value;
-					_Modify_OCCUPATIONAL_REQUIREMENTS = true;
+					if (!_deserializing)
+						_Modify_OCCUPATIONAL_REQUIREMENTS = true;
 				}
 			}
 		}
@@ -627,7 +657,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STARTDATE != value)
 				{
 					_STARTDATE = value;
-					_Modify_STARTDATE = true;
+					if (!_deserializing)
+						_Modify_STARTDATE = true;
 				}
 			}
 		}
@@ -677,7 +708,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -702,7 +734,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -727,7 +760,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -752,7 +786,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_INDEX != value)
 				{
 					_STAFF_INDEX = value;
-					_Modify_STAFF_INDEX = true;
+					if (!_deserializing)
+						_Modify_STAFF_INDEX = true;
 				}
 			}
 		}
@@ -777,7 +812,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_DESC != value)
 				{
 					_STAFF_DESC = value;
-					_Modify_STAFF_DESC = true;
+					if (!_deserializing)
+						_Modify_STAFF_DESC = true;
 				}
 			}
 		}
@@ -821,7 +857,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 				_STAFF_ID_Encrypt = null;
 			}
@@ -872,7 +909,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_deserializing)
+						_Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -897,7 +935,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_SEX != value)
 				{
 					_STAFF_SEX = value;
-					_Modify_STAFF_SEX = true;
+					if (!_deserializing)
+						_Modify_STAFF_SEX = true;
 				}
 			}
 		}
@@ -922,7 +961,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_BIRTHDAY != value)
 				{
 					_STAFF_BIRTHDAY = value;
-					_Modify_STAFF_BIRTHDAY = true;
+					if (!_deserializing)
+						_Modify_STAFF_BIRTHDAY = true;
 				}
 			}
 		}
@@ -947,7 +987,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_NATION != value)
 				{
 					_STAFF_NATION = value;
-					_Modify_STAFF_NATION = true;
+					if (!_deserializing)
+						_Modify_STAFF_NATION = true;
 				}
 			}
 		}
@@ -972,7 +1013,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ORIGIN != value)
 				{
 					_STAFF_ORIGIN = value;
-					_Modify_STAFF_ORIGIN = true;
+					if (!_deserializing)
+						_Modify_STAFF_ORIGIN = true;
 				}
 			}
 		}
@@ -1022,7 +1064,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_POLITICAL_VISAGE != value)
 				{
 					_POLITICAL_VISAGE = value;
-					_Modify_POLITICAL_VISAGE = true;
+					if (!_deserializing)
+						_Modify_POLITICAL_VISAGE = true;
 				}
 			}
 		}
@@ -1097,7 +1140,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REGISTERED_TYPE != value)
 				{
 					_REGISTERED_TYPE = value;
-					_Modify_REGISTERED_TYPE = true;
+					if (!_deserializing)
+						_Modify_REGISTERED_TYPE = true;
 				}
 			}
 		}
@@ -1122,7 +1166,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WORKDATE != value)
 				{
 					_WORKDATE = value;
-					_Modify_WORKDATE = true;
+					if (!_deserializing)
+						_Modify_WORKDATE = true;
 				}
 			}
 		}
@@ -1172,7 +1217,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PHONE_NUMBER != value)
 				{
 					_PHONE_NUMBER = value;
-					_Modify_PHONE_NUMBER = true;
+					if (!_deserializing)
+						_Modify_PHONE_NUMBER = true;
 				}
 			}
 		}
@@ -1247,7 +1293,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_REGISTERED_RESIDENCE != value)
 				{
 					_REGISTERED_RESIDENCE = value;
-					_Modify_REGISTERED_RESIDENCE = true;
+					if (!_deserializing)
+						_Modify_REGISTERED_RESIDENCE = true;
 				}
 			}
 		}

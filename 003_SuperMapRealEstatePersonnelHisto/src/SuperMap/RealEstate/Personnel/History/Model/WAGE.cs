@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class WAGE: IWAGE, IModifyWAGE
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _WAGE_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGE_ID != value)
 				{
 					_WAGE_ID = value;
-					_Modify_WAGE_ID = true;
+					if (!_deserializing)
+						_Modify_WAGE_ID = true;
 				}
 				_WAGE_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -97,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGEMARK_ID != value)
 				{
 					_WAGEMARK_ID = value;
-					_Modify_WAGEMARK_ID = true;
+					if (!_deserializing)
+						_Modify_WAGEMARK_ID = true;
 				}
 			}
 		}
@@ -122,7 +141,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_NAME != value)
 				{
 					_SALARY_NAME = value;
-					_Modify_SALARY_NAME = true;
+					if (!_deserializing)
+						_Modify_SALARY_NAME = true;
 				}
 			}
 		}
@@ -147,7 +167,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_TYPE != value)
 				{
 					_SALARY_TYPE = value;
-					_Modify_SALARY_TYPE = true;
+					if (!_deserializing)
+						_Modify_SALARY_TYPE = true;
 				}
 			}
 		}
@@ -172,7 +193,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_SALARY_AMOUNT != value)
 				{
 					_SALARY_AMOUNT = value;
-					_Modify_SALARY_AMOUNT = true;
+					if (!_deserializing)
+						_Modify_SALARY_AMOUNT = true;
 				}
 			}
 		}
@@ -197,7 +219,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGE_DATE != value)
 				{
 					_WAGE_DATE = value;
-					_Modify_WAGE_DATE = true;
+					if (!_deserializing)
+						_Modify_WAGE_DATE = true;
 				}
 			}
 		}
@@ -222,7 +245,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGE_YEAR != value)
 				{
 					_WAGE_YEAR = value;
-					_Modify_WAGE_YEAR = true;
+					if (!_deserializing)
+						_Modify_WAGE_YEAR = true;
 				}
 			}
 		}
@@ -247,7 +271,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGE_MONTH != value)
 				{
 					_WAGE_MONTH = value;
-					_Modify_WAGE_MONTH = true;
+					if (!_deserializing)
+						_Modify_WAGE_MONTH = true;
 				}
 			}
 		}
@@ -272,7 +297,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGE_DESC != value)
 				{
 					_WAGE_DESC = value;
-					_Modify_WAGE_DESC = true;
+					if (!_deserializing)
+						_Modify_WAGE_DESC = true;
 				}
 			}
 		}

@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class WAGEMARK: IWAGEMARK, IModifyWAGEMARK
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _WAGEMARK_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGEMARK_ID != value)
 				{
 					_WAGEMARK_ID = value;
-					_Modify_WAGEMARK_ID = true;
+					if (!_deserializing)
+						_Modify_WAGEMARK_ID = true;
 				}
 				_WAGEMARK_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGEMARK_NAME != value)
 				{
 					_WAGEMARK_NAME = value;
-					_Modify_WAGEMARK_NAME = true;
+					if (!_deserializing)
+						_Modify_WAGEMARK_NAME = true;
 				}
 			}
 		}
@@ -97,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_deserializing)
+						_Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -122,7 +141,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USERID = true;
 				}
 			}
 		}
@@ -147,7 +167,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_OPERATE_USER != value)
 				{
 					_OPERATE_USER = value;
-					_Modify_OPERATE_USER = true;
+					if (!_deserializing)
+						_Modify_OPERATE_USER = true;
 				}
 			}
 		}
@@ -172,7 +193,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WAGEMARK_DESC != value)
 				{
 					_WAGEMARK_DESC = value;
-					_Modify_WAGEMARK_DESC = true;
+					if (!_deserializing)
+						_Modify_WAGEMARK_DESC = true;
 				}
 			}
 		}

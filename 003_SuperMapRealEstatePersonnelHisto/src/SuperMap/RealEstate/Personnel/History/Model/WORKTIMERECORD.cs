@@ -12,6 +12,22 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 	[DataContract]
 	public class WORKTIMERECORD: IWORKTIMERECORD, IModifyWORKTIMERECORD
 	{
+		// Members are read back in name order, so a flag can arrive before its value; while
+		// reading, setters leave the flags exactly as they were serialized.
+		private bool _deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_deserializing = false;
+		}
+
 		#region Model
 
 		private string _WORKTIMERECORD_ID_Encrypt;
@@ -46,7 +62,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WORKTIMERECORD_ID != value)
 				{
 					_WORKTIMERECORD_ID = value;
-					_Modify_WORKTIMERECORD_ID = true;
+					if (!_deserializing)
+						_Modify_WORKTIMERECORD_ID = true;
 				}
 				_WORKTIMERECORD_ID_Encrypt = null;
 			}
@@ -72,7 +89,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WORKTIME_ID != value)
 				{
 					_WORKTIME_ID = value;
-					_Modify_WORKTIME_ID = true;
+					if (!_deserializing)
+						_Modify_WORKTIME_ID = true;
 				}
 			}
 		}
@@ -97,7 +115,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_deserializing)
+						_Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -297,7 +316,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_PERSONNELPROINST_ID != value)
 				{
 					_PERSONNELPROINST_ID = value;
-					_Modify_PERSONNELPROINST_ID = true;
+					if (!_deserializing)
+						_Modify_PERSONNELPROINST_ID = true;
 				}
 			}
 		}
@@ -322,7 +342,8 @@ namespace SuperMap.RealEstate.Personnel.History.Model
 				if(_WORKTIMERECORD_DESC != value)
 				{
 					_WORKTIMERECORD_DESC = value;
-					_Modify_WORKTIMERECORD_DESC = true;
+					if (!_deserializing)
+						_Modify_WORKTIMERECORD_DESC = true;
 				}
 			}
 		}
