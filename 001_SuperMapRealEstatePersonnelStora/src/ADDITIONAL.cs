@@ -49,10 +49,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<ADDITIONAL> _Collection = new List<ADDITIONAL>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (ADDITIONAL _entity = new ADDITIONAL(dataRow, this))
-                {
-                    _Collection.Add(_entity);
-                }
+                ADDITIONAL _entity = new ADDITIONAL(dataRow, this);
+                _Collection.Add(_entity);
             }
             return _Collection;
         }

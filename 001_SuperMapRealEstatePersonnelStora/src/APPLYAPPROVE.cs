@@ -49,10 +49,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<APPLYAPPROVE> _Collection = new List<APPLYAPPROVE>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (APPLYAPPROVE _entity = new APPLYAPPROVE(dataRow, this))
-                {
-                    _Collection.Add(_entity);
-                }
+                APPLYAPPROVE _entity = new APPLYAPPROVE(dataRow, this);
+                _Collection.Add(_entity);
             }
             return _Collection;
         }

@@ -49,10 +49,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<APPROVED> _Collection = new List<APPROVED>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (APPROVED _entity = new APPROVED(dataRow, this))
-                {
-                    _Collection.Add(_entity);
-                }
+                APPROVED _entity = new APPROVED(dataRow, this);
+                _Collection.Add(_entity);
             }
             return _Collection;
         }

@@ -49,10 +49,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<ASSESSMENT> _Collection = new List<ASSESSMENT>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (ASSESSMENT _entity = new ASSESSMENT(dataRow, this))
-                {
-                    _Collection.Add(_entity);
-                }
+                ASSESSMENT _entity = new ASSESSMENT(dataRow, this);
+                _Collection.Add(_entity);
             }
             return _Collection;
         }

@@ -50,10 +50,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<ASSESSMENTSCORE> _Collection = new List<ASSESSMENTSCORE>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (ASSESSMENTSCORE _entity = new ASSESSMENTSCORE(dataRow, this))
-                {
-                    _Collection.Add(_entity);
-                }
+                ASSESSMENTSCORE _entity = new ASSESSMENTSCORE(dataRow, this);
+                _Collection.Add(_entity);
             }
             return _Collection;
         }

@@ -49,10 +49,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<ATTACHMENT> _Collection = new List<ATTACHMENT>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (ATTACHMENT _entity = new ATTACHMENT(dataRow, this))
-                {
-                    _Collection.Add(_entity);
-                }
+                ATTACHMENT _entity = new ATTACHMENT(dataRow, this);
+                _Collection.Add(_entity);
             }
             return _Collection;
         }

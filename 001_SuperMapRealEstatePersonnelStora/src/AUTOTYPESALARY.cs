@@ -49,10 +49,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<AUTOTYPESALARY> _Collection = new List<AUTOTYPESALARY>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (AUTOTYPESALARY _entity = new AUTOTYPESALARY(dataRow, this))
-                {
-                    _Collection.Add(_entity);
-                }
+                AUTOTYPESALARY _entity = new AUTOTYPESALARY(dataRow, this);
+                _Collection.Add(_entity);
             }
             return _Collection;
         }

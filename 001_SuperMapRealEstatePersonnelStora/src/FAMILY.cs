@@ -78,10 +78,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             {
                 // Each member is built with this object as outer, sharing the caller's business
                 // context.
-                using (var item = new FAMILY(dr, this))
-                {
-                    retList.Add(item);
-                }
+                var item = new FAMILY(dr, this);
+                retList.Add(item);
             }
             // A fresh list is returned each call, so the caller may add to it or remove from it
             // freely.

@@ -84,8 +84,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.FILESINFO> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.FILESINFO>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                using (SuperMap.RealEstate.Personnel.Storage.Business.FILESINFO instance = new Business.FILESINFO(dataRow, this))
                 {
+                    SuperMap.RealEstate.Personnel.Storage.Business.FILESINFO instance = new Business.FILESINFO(dataRow, this);
                     instances.Add(instance);
                 }
             return instances;

@@ -76,10 +76,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             foreach (DataRow dr in dt.Rows)
             {
                 // Each file uses this object as its outer model.
-                using (var item = new PERSONNELFILES(dr, this))
-                {
-                    retList.Add(item);
-                }
+                var item = new PERSONNELFILES(dr, this);
+                retList.Add(item);
             }
             return retList;
         } 

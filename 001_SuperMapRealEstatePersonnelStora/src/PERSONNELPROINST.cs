@@ -50,10 +50,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<PERSONNELPROINST> resultList = new List<PERSONNELPROINST>();
             foreach (DataRow _dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (PERSONNELPROINST _hasPERSONNELPROINST = new PERSONNELPROINST(_dr, this))
-                {
-                    resultList.Add(_hasPERSONNELPROINST);
-                }
+                PERSONNELPROINST _hasPERSONNELPROINST = new PERSONNELPROINST(_dr, this);
+                resultList.Add(_hasPERSONNELPROINST);
             }
             return resultList;
         }

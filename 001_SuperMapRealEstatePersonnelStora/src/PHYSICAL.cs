@@ -46,10 +46,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<PHYSICAL> resultList = new List<PHYSICAL>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(PHYSICAL _hasPHYSICAL = new PHYSICAL(_dr,this))
-				{
-					resultList.Add(_hasPHYSICAL);
-				}
+				PHYSICAL _hasPHYSICAL = new PHYSICAL(_dr,this);
+				resultList.Add(_hasPHYSICAL);
 			}
 			return resultList;
 		}

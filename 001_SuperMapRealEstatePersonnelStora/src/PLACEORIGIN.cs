@@ -46,10 +46,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<PLACEORIGIN> resultList = new List<PLACEORIGIN>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(PLACEORIGIN _hasPLACEORIGIN = new PLACEORIGIN(_dr,this))
-				{
-					resultList.Add(_hasPLACEORIGIN);
-				}
+				PLACEORIGIN _hasPLACEORIGIN = new PLACEORIGIN(_dr,this);
+				resultList.Add(_hasPLACEORIGIN);
 			}
 			return resultList;
 		}

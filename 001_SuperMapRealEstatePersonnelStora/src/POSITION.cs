@@ -45,10 +45,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             DataTable dataTable = base.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                using (POSITION businessModel = new POSITION(dataRow, this))
-                {
-                    collection.Add(businessModel);
-                }
+                POSITION businessModel = new POSITION(dataRow, this);
+                collection.Add(businessModel);
             }
             return collection;
         }

@@ -47,10 +47,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<POSITIONCHANGE> resultList = new List<POSITIONCHANGE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(POSITIONCHANGE _hasPOSITIONCHANGE = new POSITIONCHANGE(_dr,this))
-				{
-					resultList.Add(_hasPOSITIONCHANGE);
-				}
+				POSITIONCHANGE _hasPOSITIONCHANGE = new POSITIONCHANGE(_dr,this);
+				resultList.Add(_hasPOSITIONCHANGE);
 			}
 			return resultList;
 		}

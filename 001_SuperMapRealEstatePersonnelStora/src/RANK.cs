@@ -46,10 +46,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<RANK> resultList = new List<RANK>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(RANK _has = new RANK(_dr,this))
-				{
-					resultList.Add(_has);
-				}
+				RANK _has = new RANK(_dr,this);
+				resultList.Add(_has);
 			}
 			return resultList;
 		}

@@ -48,10 +48,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<RANKROLE> resultList = new List<RANKROLE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(RANKROLE _hasRANKROLE = new RANKROLE(_dr,this))
-				{
-					resultList.Add(_hasRANKROLE);
-				}
+				RANKROLE _hasRANKROLE = new RANKROLE(_dr,this);
+				resultList.Add(_hasRANKROLE);
 			}
 			return resultList;
 		}

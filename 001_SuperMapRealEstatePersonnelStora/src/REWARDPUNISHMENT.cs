@@ -45,10 +45,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             DataTable dataTable = base.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                using (REWARDPUNISHMENT businessModel = new REWARDPUNISHMENT(dataRow, this))
-                {
-                    collection.Add(businessModel);
-                }
+                REWARDPUNISHMENT businessModel = new REWARDPUNISHMENT(dataRow, this);
+                collection.Add(businessModel);
             }
             return collection;
         }

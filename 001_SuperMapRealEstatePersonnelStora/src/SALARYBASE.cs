@@ -46,10 +46,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<SALARYBASE> resultList = new List<SALARYBASE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(SALARYBASE _hasSALARYBASE = new SALARYBASE(_dr,this))
-				{
-					resultList.Add(_hasSALARYBASE);
-				}
+				SALARYBASE _hasSALARYBASE = new SALARYBASE(_dr,this);
+				resultList.Add(_hasSALARYBASE);
 			}
 			return resultList;
 		}

@@ -47,10 +47,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<SALARYTEMPLATE> resultList = new List<SALARYTEMPLATE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(SALARYTEMPLATE _hasSALARYTEMPLATE = new SALARYTEMPLATE(_dr,this))
-				{
-					resultList.Add(_hasSALARYTEMPLATE);
-				}
+				SALARYTEMPLATE _hasSALARYTEMPLATE = new SALARYTEMPLATE(_dr,this);
+				resultList.Add(_hasSALARYTEMPLATE);
 			}
 			return resultList;
 		}

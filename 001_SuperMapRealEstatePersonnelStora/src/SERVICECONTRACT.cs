@@ -59,10 +59,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             var collection = new List<SERVICECONTRACT>();
             foreach (DataRow row in FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (var item = new SERVICECONTRACT(row, this))
-                {
-                    collection.Add(item);
-                }
+                var item = new SERVICECONTRACT(row, this);
+                collection.Add(item);
             }
             return collection;
         }

@@ -61,10 +61,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             var collection = new List<STAFF>();
             foreach (DataRow row in FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (var item = new STAFF(row, this))
-                {
-                    collection.Add(item);
-                }
+                var item = new STAFF(row, this);
+                collection.Add(item);
             }
             return collection;
         }

@@ -46,10 +46,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<STAFFSALARY> resultList = new List<STAFFSALARY>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(STAFFSALARY _hasSTAFFSALARY = new STAFFSALARY(_dr,this))
-				{
-					resultList.Add(_hasSTAFFSALARY);
-				}
+				STAFFSALARY _hasSTAFFSALARY = new STAFFSALARY(_dr,this);
+				resultList.Add(_hasSTAFFSALARY);
 			}
 			return resultList;
 		}

@@ -46,10 +46,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<WAGE> resultList = new List<WAGE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(WAGE _hasWAGE = new WAGE(_dr,this))
-				{
-					resultList.Add(_hasWAGE);
-				}
+				WAGE _hasWAGE = new WAGE(_dr,this);
+				resultList.Add(_hasWAGE);
 			}
 			return resultList;
 		}

@@ -46,10 +46,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<WAGEMARK> resultList = new List<WAGEMARK>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				using(WAGEMARK _hasWAGEMARK = new WAGEMARK(_dr,this))
-				{
-					resultList.Add(_hasWAGEMARK);
-				}
+				WAGEMARK _hasWAGEMARK = new WAGEMARK(_dr,this);
+				resultList.Add(_hasWAGEMARK);
 			}
 			return resultList;
 		}

@@ -75,10 +75,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             {
                 // Each item is built with this object as its outer model, so it shares the same
                 // business context as the caller.
-                using (var item = new WORKEXPERIENCE(dr, this))
-                {
-                    retList.Add(item);
-                }
+                var item = new WORKEXPERIENCE(dr, this);
+                retList.Add(item);
             }
             // One list entry per matching row, newly built on every call.
             return retList;

@@ -77,10 +77,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             {
                 // This object is passed as outer, tying every loaded work site to the same model
                 // as the loader.
-                using (var item = new WORKLOCALE(dr, this))
-                {
-                    retList.Add(item);
-                }
+                var item = new WORKLOCALE(dr, this);
+                retList.Add(item);
             }
             // A fresh list is returned each time, so callers may change it without affecting later
             // loads.

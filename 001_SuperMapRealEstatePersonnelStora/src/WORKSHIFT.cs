@@ -78,10 +78,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             {
                 // Each shift gets this object as outer, so it runs in the same business context as
                 // the caller.
-                using (var item = new WORKSHIFT(dr, this))
-                {
-                    retList.Add(item);
-                }
+                var item = new WORKSHIFT(dr, this);
+                retList.Add(item);
             }
             return retList;
         } 

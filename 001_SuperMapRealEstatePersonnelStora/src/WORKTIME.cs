@@ -76,10 +76,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             foreach (DataRow dr in dt.Rows)
             {
                 // Items share this object as their outer model.
-                using (var item = new WORKTIME(dr, this))
-                {
-                    retList.Add(item);
-                }
+                var item = new WORKTIME(dr, this);
+                retList.Add(item);
             }
             return retList;
         } 

@@ -77,10 +77,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             foreach (DataRow dr in dt.Rows)
             {
                 // This object is the outer model for every loaded attendance record.
-                using (var item = new WORKTIMERECORD(dr, this))
-                {
-                    retList.Add(item);
-                }
+                var item = new WORKTIMERECORD(dr, this);
+                retList.Add(item);
             }
             // A new list is built on every call, so it never shares entries with an earlier
             // result.

@@ -34,9 +34,8 @@ namespace SuperMap.RealEstate.Personnel.History.Business {
             foreach (System.Data.DataRow row in table.Rows) {
                 // Each row becomes a new SERVICECONTRACT with this instance passed as its outer
                 // model, not a transaction.
-                using (SERVICECONTRACT SERVICECONTRACT = new SERVICECONTRACT(row, this)) {
-                    serviceContracts.Add(SERVICECONTRACT);
-                }
+                SERVICECONTRACT SERVICECONTRACT = new SERVICECONTRACT(row, this);
+                serviceContracts.Add(SERVICECONTRACT);
             }
             return serviceContracts;
         }
