@@ -268,7 +268,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
         public void GetSubType(ref string RetString, string Pid, string obscureName, bool isValid, string Seller_ID, string AUTOTYPE_TYPEID = "1000", DataTable _SearchDataTable = null)
         {
             if (_SearchDataTable == null) _SearchDataTable = GetCommodityTypeDataSource(Seller_ID, AUTOTYPE_TYPEID);
-            string WhereStr = "DEPARTMENT_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND DEPARTMENT_NAME LIKE '" + obscureName + "'");
+            string WhereStr = "DEPARTMENT_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND DEPARTMENT_NAME LIKE '" + obscureName.Replace("'", "''") + "'");
             DataRow[] _DataRow = _SearchDataTable.Select(WhereStr);
             if (_DataRow.Length == 0)
                 return;
