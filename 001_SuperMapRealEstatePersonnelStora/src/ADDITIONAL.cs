@@ -49,8 +49,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<ADDITIONAL> _Collection = new List<ADDITIONAL>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                ADDITIONAL _entity = new ADDITIONAL(dataRow, this);
-                _Collection.Add(_entity);
+                _Collection.Add(new ADDITIONAL(dataRow, this));
             }
             return _Collection;
         }

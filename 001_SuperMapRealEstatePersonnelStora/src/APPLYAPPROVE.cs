@@ -49,8 +49,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<APPLYAPPROVE> _Collection = new List<APPLYAPPROVE>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                APPLYAPPROVE _entity = new APPLYAPPROVE(dataRow, this);
-                _Collection.Add(_entity);
+                _Collection.Add(new APPLYAPPROVE(dataRow, this));
             }
             return _Collection;
         }

@@ -49,8 +49,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<APPROVED> _Collection = new List<APPROVED>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                APPROVED _entity = new APPROVED(dataRow, this);
-                _Collection.Add(_entity);
+                _Collection.Add(new APPROVED(dataRow, this));
             }
             return _Collection;
         }

@@ -49,8 +49,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<ASSESSMENT> _Collection = new List<ASSESSMENT>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                ASSESSMENT _entity = new ASSESSMENT(dataRow, this);
-                _Collection.Add(_entity);
+                _Collection.Add(new ASSESSMENT(dataRow, this));
             }
             return _Collection;
         }

@@ -50,8 +50,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<ASSESSMENTSCORE> _Collection = new List<ASSESSMENTSCORE>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                ASSESSMENTSCORE _entity = new ASSESSMENTSCORE(dataRow, this);
-                _Collection.Add(_entity);
+                _Collection.Add(new ASSESSMENTSCORE(dataRow, this));
             }
             return _Collection;
         }

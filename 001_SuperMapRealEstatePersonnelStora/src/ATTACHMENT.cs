@@ -49,8 +49,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<ATTACHMENT> _Collection = new List<ATTACHMENT>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                ATTACHMENT _entity = new ATTACHMENT(dataRow, this);
-                _Collection.Add(_entity);
+                _Collection.Add(new ATTACHMENT(dataRow, this));
             }
             return _Collection;
         }

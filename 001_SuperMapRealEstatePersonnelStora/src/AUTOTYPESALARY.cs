@@ -49,8 +49,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<AUTOTYPESALARY> _Collection = new List<AUTOTYPESALARY>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                AUTOTYPESALARY _entity = new AUTOTYPESALARY(dataRow, this);
-                _Collection.Add(_entity);
+                _Collection.Add(new AUTOTYPESALARY(dataRow, this));
             }
             return _Collection;
         }

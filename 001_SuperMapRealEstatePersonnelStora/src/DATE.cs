@@ -49,8 +49,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<DATE> _Collection = new List<DATE>();
             foreach (System.Data.DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                DATE _entity = new DATE(dataRow, this);
-                _Collection.Add(_entity);
+                _Collection.Add(new DATE(dataRow, this));
             }
             return _Collection;
         }

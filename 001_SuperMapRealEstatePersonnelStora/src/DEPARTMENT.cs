@@ -84,10 +84,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.DEPARTMENT> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.DEPARTMENT>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                {
-                    SuperMap.RealEstate.Personnel.Storage.Business.DEPARTMENT instance = new Business.DEPARTMENT(dataRow, this);
-                    instances.Add(instance);
-                }
+                instances.Add(new Business.DEPARTMENT(dataRow, this));
             return instances;
         }
         

@@ -78,8 +78,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             {
                 // Each member is built with this object as outer, sharing the caller's business
                 // context.
-                var item = new FAMILY(dr, this);
-                retList.Add(item);
+                retList.Add(new FAMILY(dr, this));
             }
             // A fresh list is returned each call, so the caller may add to it or remove from it
             // freely.

@@ -84,10 +84,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.FILESINFO> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.FILESINFO>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                {
-                    SuperMap.RealEstate.Personnel.Storage.Business.FILESINFO instance = new Business.FILESINFO(dataRow, this);
-                    instances.Add(instance);
-                }
+                instances.Add(new Business.FILESINFO(dataRow, this));
             return instances;
         }
 

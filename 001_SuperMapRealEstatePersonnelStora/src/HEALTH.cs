@@ -82,10 +82,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.HEALTH> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.HEALTH>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                {
-                    SuperMap.RealEstate.Personnel.Storage.Business.HEALTH instance = new Business.HEALTH(dataRow, this);
-                    instances.Add(instance);
-                }
+                instances.Add(new Business.HEALTH(dataRow, this));
             return instances;
         }
         

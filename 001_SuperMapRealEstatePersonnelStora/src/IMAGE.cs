@@ -82,10 +82,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.IMAGE> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.IMAGE>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                {
-                    SuperMap.RealEstate.Personnel.Storage.Business.IMAGE instance = new Business.IMAGE(dataRow, this);
-                    instances.Add(instance);
-                }
+                instances.Add(new Business.IMAGE(dataRow, this));
             return instances;
         }
         

@@ -82,10 +82,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.INOUTRECORD> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.INOUTRECORD>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                {
-                    SuperMap.RealEstate.Personnel.Storage.Business.INOUTRECORD instance = new Business.INOUTRECORD(dataRow, this);
-                    instances.Add(instance);
-                }
+                instances.Add(new Business.INOUTRECORD(dataRow, this));
             return instances;
         }
       

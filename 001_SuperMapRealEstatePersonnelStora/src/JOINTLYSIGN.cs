@@ -82,10 +82,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.JOINTLYSIGN> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.JOINTLYSIGN>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                {
-                    SuperMap.RealEstate.Personnel.Storage.Business.JOINTLYSIGN instance = new Business.JOINTLYSIGN(dataRow, this);
-                    instances.Add(instance);
-                }
+                instances.Add(new Business.JOINTLYSIGN(dataRow, this));
             return instances;
         }        
     }

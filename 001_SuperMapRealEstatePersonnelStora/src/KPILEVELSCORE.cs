@@ -82,10 +82,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.KPILEVELSCORE> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.KPILEVELSCORE>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                {
-                    SuperMap.RealEstate.Personnel.Storage.Business.KPILEVELSCORE instance = new Business.KPILEVELSCORE(dataRow, this);
-                    instances.Add(instance);
-                }
+                instances.Add(new Business.KPILEVELSCORE(dataRow, this));
             return instances;
         }
 

@@ -77,8 +77,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             foreach (DataRow dr in dt.Rows)
             {
                 // This object is passed as outer for every loaded education record.
-                var item = new LEARNINGEXPERIENCE(dr, this);
-                retList.Add(item);
+                retList.Add(new LEARNINGEXPERIENCE(dr, this));
             }
             // A new list on every call, one entry per row.
             return retList;

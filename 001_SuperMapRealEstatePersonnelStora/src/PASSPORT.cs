@@ -82,10 +82,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             // No rows gives an empty list, never null.
             List<SuperMap.RealEstate.Personnel.Storage.Business.PASSPORT> instances = new List<SuperMap.RealEstate.Personnel.Storage.Business.PASSPORT>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
-                {
-                    SuperMap.RealEstate.Personnel.Storage.Business.PASSPORT instance = new Business.PASSPORT(dataRow, this);
-                    instances.Add(instance);
-                }
+                instances.Add(new Business.PASSPORT(dataRow, this));
             return instances;
         }
         

@@ -76,8 +76,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             foreach (DataRow dr in dt.Rows)
             {
                 // Each file uses this object as its outer model.
-                var item = new PERSONNELFILES(dr, this);
-                retList.Add(item);
+                retList.Add(new PERSONNELFILES(dr, this));
             }
             return retList;
         } 

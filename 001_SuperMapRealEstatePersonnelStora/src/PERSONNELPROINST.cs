@@ -50,8 +50,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             List<PERSONNELPROINST> resultList = new List<PERSONNELPROINST>();
             foreach (DataRow _dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                PERSONNELPROINST _hasPERSONNELPROINST = new PERSONNELPROINST(_dr, this);
-                resultList.Add(_hasPERSONNELPROINST);
+                resultList.Add(new PERSONNELPROINST(_dr, this));
             }
             return resultList;
         }

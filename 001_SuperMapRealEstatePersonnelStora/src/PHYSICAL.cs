@@ -46,8 +46,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<PHYSICAL> resultList = new List<PHYSICAL>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				PHYSICAL _hasPHYSICAL = new PHYSICAL(_dr,this);
-				resultList.Add(_hasPHYSICAL);
+				resultList.Add(new PHYSICAL(_dr,this));
 			}
 			return resultList;
 		}

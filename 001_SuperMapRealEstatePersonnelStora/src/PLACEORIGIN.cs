@@ -46,8 +46,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<PLACEORIGIN> resultList = new List<PLACEORIGIN>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				PLACEORIGIN _hasPLACEORIGIN = new PLACEORIGIN(_dr,this);
-				resultList.Add(_hasPLACEORIGIN);
+				resultList.Add(new PLACEORIGIN(_dr,this));
 			}
 			return resultList;
 		}

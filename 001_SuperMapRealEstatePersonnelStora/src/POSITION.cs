@@ -45,8 +45,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             DataTable dataTable = base.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                POSITION businessModel = new POSITION(dataRow, this);
-                collection.Add(businessModel);
+                collection.Add(new POSITION(dataRow, this));
             }
             return collection;
         }

@@ -47,8 +47,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<POSITIONCHANGE> resultList = new List<POSITIONCHANGE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				POSITIONCHANGE _hasPOSITIONCHANGE = new POSITIONCHANGE(_dr,this);
-				resultList.Add(_hasPOSITIONCHANGE);
+				resultList.Add(new POSITIONCHANGE(_dr,this));
 			}
 			return resultList;
 		}

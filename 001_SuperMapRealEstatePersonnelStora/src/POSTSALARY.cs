@@ -45,8 +45,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             DataTable dataTable = base.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                POSTSALARY businessModel = new POSTSALARY(dataRow, this);
-                collection.Add(businessModel);
+                collection.Add(new POSTSALARY(dataRow, this));
             }
             return collection;
         }

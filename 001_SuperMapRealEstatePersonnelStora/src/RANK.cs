@@ -46,8 +46,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<RANK> resultList = new List<RANK>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				RANK _has = new RANK(_dr,this);
-				resultList.Add(_has);
+				resultList.Add(new RANK(_dr,this));
 			}
 			return resultList;
 		}

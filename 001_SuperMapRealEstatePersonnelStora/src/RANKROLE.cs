@@ -48,8 +48,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<RANKROLE> resultList = new List<RANKROLE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				RANKROLE _hasRANKROLE = new RANKROLE(_dr,this);
-				resultList.Add(_hasRANKROLE);
+				resultList.Add(new RANKROLE(_dr,this));
 			}
 			return resultList;
 		}

@@ -45,8 +45,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             DataTable dataTable = base.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                REWARDPUNISHMENT businessModel = new REWARDPUNISHMENT(dataRow, this);
-                collection.Add(businessModel);
+                collection.Add(new REWARDPUNISHMENT(dataRow, this));
             }
             return collection;
         }

@@ -46,8 +46,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<SALARYBASE> resultList = new List<SALARYBASE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				SALARYBASE _hasSALARYBASE = new SALARYBASE(_dr,this);
-				resultList.Add(_hasSALARYBASE);
+				resultList.Add(new SALARYBASE(_dr,this));
 			}
 			return resultList;
 		}

@@ -47,8 +47,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<SALARYTEMPLATE> resultList = new List<SALARYTEMPLATE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				SALARYTEMPLATE _hasSALARYTEMPLATE = new SALARYTEMPLATE(_dr,this);
-				resultList.Add(_hasSALARYTEMPLATE);
+				resultList.Add(new SALARYTEMPLATE(_dr,this));
 			}
 			return resultList;
 		}

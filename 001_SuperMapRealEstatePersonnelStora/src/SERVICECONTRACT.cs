@@ -59,8 +59,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             var collection = new List<SERVICECONTRACT>();
             foreach (DataRow row in FillDataTable(whereSQLString, Parameters).Rows)
             {
-                var item = new SERVICECONTRACT(row, this);
-                collection.Add(item);
+                collection.Add(new SERVICECONTRACT(row, this));
             }
             return collection;
         }

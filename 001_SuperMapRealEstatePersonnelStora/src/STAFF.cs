@@ -61,8 +61,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             var collection = new List<STAFF>();
             foreach (DataRow row in FillDataTable(whereSQLString, Parameters).Rows)
             {
-                var item = new STAFF(row, this);
-                collection.Add(item);
+                collection.Add(new STAFF(row, this));
             }
             return collection;
         }

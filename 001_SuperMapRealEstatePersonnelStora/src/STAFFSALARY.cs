@@ -46,8 +46,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<STAFFSALARY> resultList = new List<STAFFSALARY>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				STAFFSALARY _hasSTAFFSALARY = new STAFFSALARY(_dr,this);
-				resultList.Add(_hasSTAFFSALARY);
+				resultList.Add(new STAFFSALARY(_dr,this));
 			}
 			return resultList;
 		}

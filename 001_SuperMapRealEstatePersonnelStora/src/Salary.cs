@@ -64,8 +64,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             var collection = new List<SALARY>();
             foreach (DataRow row in FillDataTable(whereSQLString, Parameters).Rows)
             {
-                var item = new SALARY(row, this);
-                collection.Add(item);
+                collection.Add(new SALARY(row, this));
             }
             return collection;
         }

@@ -46,8 +46,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<WAGE> resultList = new List<WAGE>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				WAGE _hasWAGE = new WAGE(_dr,this);
-				resultList.Add(_hasWAGE);
+				resultList.Add(new WAGE(_dr,this));
 			}
 			return resultList;
 		}

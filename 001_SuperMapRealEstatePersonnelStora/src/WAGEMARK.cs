@@ -46,8 +46,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
 			List<WAGEMARK> resultList = new List<WAGEMARK>();
 			foreach (DataRow _dr in this.FillDataTable(whereSQLString,Parameters).Rows)
 			{
-				WAGEMARK _hasWAGEMARK = new WAGEMARK(_dr,this);
-				resultList.Add(_hasWAGEMARK);
+				resultList.Add(new WAGEMARK(_dr,this));
 			}
 			return resultList;
 		}

@@ -75,8 +75,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             {
                 // Each item is built with this object as its outer model, so it shares the same
                 // business context as the caller.
-                var item = new WORKEXPERIENCE(dr, this);
-                retList.Add(item);
+                retList.Add(new WORKEXPERIENCE(dr, this));
             }
             // One list entry per matching row, newly built on every call.
             return retList;

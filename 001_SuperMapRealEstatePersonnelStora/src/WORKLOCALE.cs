@@ -77,8 +77,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             {
                 // This object is passed as outer, tying every loaded work site to the same model
                 // as the loader.
-                var item = new WORKLOCALE(dr, this);
-                retList.Add(item);
+                retList.Add(new WORKLOCALE(dr, this));
             }
             // A fresh list is returned each time, so callers may change it without affecting later
             // loads.

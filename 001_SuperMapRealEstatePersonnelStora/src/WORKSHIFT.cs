@@ -78,8 +78,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             {
                 // Each shift gets this object as outer, so it runs in the same business context as
                 // the caller.
-                var item = new WORKSHIFT(dr, this);
-                retList.Add(item);
+                retList.Add(new WORKSHIFT(dr, this));
             }
             return retList;
         } 

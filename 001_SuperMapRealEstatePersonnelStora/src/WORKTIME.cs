@@ -76,8 +76,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             foreach (DataRow dr in dt.Rows)
             {
                 // Items share this object as their outer model.
-                var item = new WORKTIME(dr, this);
-                retList.Add(item);
+                retList.Add(new WORKTIME(dr, this));
             }
             return retList;
         } 

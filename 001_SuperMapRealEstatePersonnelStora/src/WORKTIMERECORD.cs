@@ -77,8 +77,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
             foreach (DataRow dr in dt.Rows)
             {
                 // This object is the outer model for every loaded attendance record.
-                var item = new WORKTIMERECORD(dr, this);
-                retList.Add(item);
+                retList.Add(new WORKTIMERECORD(dr, this));
             }
             // A new list is built on every call, so it never shares entries with an earlier
             // result.

@@ -34,8 +34,7 @@ namespace SuperMap.RealEstate.Personnel.History.Business {
             foreach (System.Data.DataRow row in table.Rows) {
                 // Each row becomes a new SERVICECONTRACT with this instance passed as its outer
                 // model, not a transaction.
-                SERVICECONTRACT SERVICECONTRACT = new SERVICECONTRACT(row, this);
-                serviceContracts.Add(SERVICECONTRACT);
+                serviceContracts.Add(new SERVICECONTRACT(row, this));
             }
             return serviceContracts;
         }

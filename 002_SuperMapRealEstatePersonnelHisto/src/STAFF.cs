@@ -32,8 +32,7 @@ namespace SuperMap.RealEstate.Personnel.History.Business {
             System.Data.DataTable table = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (System.Data.DataRow row in table.Rows) {
                 // Each row is built with this instance passed as its outer model.
-                STAFF STAFF = new STAFF(row, this);
-                sTAFFs.Add(STAFF);
+                sTAFFs.Add(new STAFF(row, this));
             }
             return sTAFFs;
         }
