@@ -28,13 +28,13 @@ namespace SuperMap.RealEstate.Personnel.History.Business {
         /// <param name="whereSQLString">WHERE关键字后的SQL语句，使用绝对字段名</param>
         /// <param name="Parameters">参数集合，用于Sql注入</param>
         public List<STAFF> FillCollection(string whereSQLString, Dictionary<string, Object> Parameters = null) {
-            List<STAFF> sTAFFs = new List<STAFF>();
+            List<STAFF> staffs = new List<STAFF>();
             System.Data.DataTable table = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (System.Data.DataRow row in table.Rows) {
                 // Each row is built with this instance passed as its outer model.
-                sTAFFs.Add(new STAFF(row, this));
+                staffs.Add(new STAFF(row, this));
             }
-            return sTAFFs;
+            return staffs;
         }
 
     }
