@@ -343,7 +343,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
         {
             if (_SearchDataTable == null)
             {
-                _SearchDataTable = GetCommodityTypeDataSource(Seller_ID, AUTOTYPE_TYPEID);
+                _SearchDataTable = GetDepartmentDataSource(Seller_ID, AUTOTYPE_TYPEID);
             }
             // obscureName is used as a LIKE pattern at every level, so a child that does not match
             // stops the descent below it.
@@ -367,7 +367,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
         /// <summary>
         ///  获得数据表 (分公司...)
         /// </summary>
-        private DataTable GetCommodityTypeDataSource(string SELLER_ID, string AUTOTYPE_TYPEID)
+        private DataTable GetDepartmentDataSource(string SELLER_ID, string AUTOTYPE_TYPEID)
         {
             string strSql = @"SELECT DEPARTMENT_ID,DEPARTMENT_NAME,DEPARTMENT_PID FROM PERSONNEL_STORAGE.T_DEPARTMENT 
                             WHERE 1=1 ORDER BY DEPARTMENT_PID,TO_NUMBER(DEPARTMENT_INDEX),DEPARTMENT_NAME";

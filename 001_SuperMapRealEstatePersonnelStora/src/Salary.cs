@@ -266,7 +266,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
         /// <param name="RetString"> 返回值容器 </param>
         public void GetSubType(ref string RetString, string Pid, string obscureName, bool isValid, string Seller_ID, string AUTOTYPE_TYPEID = "1000", DataTable _SearchDataTable = null)
         {
-            if (_SearchDataTable == null) _SearchDataTable = GetCommodityTypeDataSource(Seller_ID, AUTOTYPE_TYPEID);
+            if (_SearchDataTable == null) _SearchDataTable = GetDepartmentDataSource(Seller_ID, AUTOTYPE_TYPEID);
             string WhereStr = "DEPARTMENT_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND DEPARTMENT_NAME LIKE '" + obscureName.Replace("'", "''") + "'");
             DataRow[] _DataRow = _SearchDataTable.Select(WhereStr);
             if (_DataRow.Length == 0)
@@ -279,7 +279,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
         }
 
 
-        private DataTable GetCommodityTypeDataSource(string SELLER_ID, string AUTOTYPE_TYPEID)
+        private DataTable GetDepartmentDataSource(string SELLER_ID, string AUTOTYPE_TYPEID)
         {
             string strSql = @"select DEPARTMENT_ID,DEPARTMENT_NAME,DEPARTMENT_PID from PERSONNEL_STORAGE.T_DEPARTMENT where 1=1 order by DEPARTMENT_PID,DEPARTMENT_INDEX,DEPARTMENT_NAME";
             return ExecuteDataTable(strSql);
