@@ -1,6 +1,6 @@
 // Stand-in for the Personnel History service (an outside server): implements the History half's
 // References.IService contract, each operation a one-line call into PersonnelStore over MariaDB.
-// Generated from 004_SuperMapRealEstatePersonnelHisto/src/IService.cs.
+// Generated from src/SuperMap/RealEstate/Personnel/History/References/IService.cs.
 using System;
 using System.Collections.Generic;
 using System.Data;

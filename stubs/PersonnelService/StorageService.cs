@@ -1,6 +1,6 @@
 // Stand-in for the Personnel Storage service (an outside server): implements the Storage half's
 // References.IService contract, each operation a one-line call into PersonnelStore over MariaDB.
-// Generated from 005_SuperMapRealEstatePersonnelStora/src/IService.cs.
+// Generated from src/SuperMap/RealEstate/Personnel/Storage/References/IService.cs.
 using System;
 using System.Collections.Generic;
 using System.Data;
