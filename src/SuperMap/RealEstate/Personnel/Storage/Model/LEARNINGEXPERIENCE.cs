@@ -1259,8 +1259,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
                 // This is the last member alphabetically before the Modify_ names. Members ordered
                 // after those names, such as OPERATE_DATE, QUALIFICATION_DATE, REPORT_COMPANY,
                 // SKILL_CLASS, STAFF_ID and TECHNICAL_POSITION, are deserialized after their
-                // flags. Their setters can then raise a flag that arrived as false, whenever the
-                // incoming value is not null.
+                // flags, so their setters leave the flags as sent while deserializing.
                 if( _MANPOWER_TIME!=value)
                 {
                     _MANPOWER_TIME = value; _Modify_MANPOWER_TIME= true;

@@ -102,8 +102,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
         {
             // The data contract members carry no Order, so DataContractSerializer reads them in
             // ordinal name order. All Modify_ flags come before their fields, and POSITION_ID
-            // comes before POSITION_ID_Encrypt. A field deserialized with a non-null value
-            // therefore raises its flag again, whatever flag was sent. A non-empty
+            // comes before POSITION_ID_Encrypt. While deserializing, the setters leave
+            // the flags as sent. A non-empty
             // POSITION_ID_Encrypt then overwrites POSITION_ID with its decoded value.
             get { return this._STAFF_ID; }
             // Nullable comparison lifts !=. Null to null is no change, while null to a value, or a

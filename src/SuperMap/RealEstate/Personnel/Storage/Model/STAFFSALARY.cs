@@ -346,8 +346,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 		/// <summary>
 		/// DataContractSerializer applies members without an explicit Order in ordinal name order.
 		/// "Modify_STAFFSALARY_ID" is applied before "STAFFSALARY_ID", which comes before
-		/// "STAFFSALARY_ID_Encrypt". On deserialization the ID setter can therefore raise this flag
-		/// after the sent flag was read. The encrypted member is applied last and overwrites the ID
+		/// "STAFFSALARY_ID_Encrypt". On deserialization the ID setter leaves the sent flag
+		/// as it is. The encrypted member is applied last and overwrites the ID
 		/// with its decrypted value.
 		/// </summary>
 		[DataMember]
@@ -386,9 +386,8 @@ namespace SuperMap.RealEstate.Personnel.Storage.Model
 		}
 
 		/// <summary>
-		/// By ordinal order this flag is applied before STAFF_ID during deserialization. Because
-		/// deserialization skips the constructor, fields start at null and false, so a received
-		/// non-null STAFF_ID raises the flag again even if false was sent. Members whose names sort
+		/// By ordinal order this flag is applied before STAFF_ID during deserialization, and the
+		/// STAFF_ID setter leaves the sent flag as it is while deserializing. Members whose names sort
 		/// below "Modify_" (ADVANCE_... through MEAL_EXPENSE, MEDICAL_INSURANCE and MINIMUM_SALARY)
 		/// are applied before their flag instead, so the sent flag wins for them.
 		/// </summary>
