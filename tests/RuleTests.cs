@@ -67,7 +67,7 @@ namespace Personnel.Tests
             STAFF moved = Reload(staff.STAFF_ID);
             Assert.Equal(department.DEPARTMENT_ID, moved.DEPARTMENT_ID);
             Assert.Equal(cashier.RANK_ID, moved.CURRENT_POSITION);
-            Assert.EndsWith("晋升公司" + tag + "财务部" + tag + "出纳" + tag, moved.WORK_EXPERIENCE);
+            Assert.EndsWith("2024.05-        晋升公司" + tag + "财务部" + tag + "出纳" + tag, moved.WORK_EXPERIENCE);
 
             new POSITION
             {
@@ -95,6 +95,14 @@ namespace Personnel.Tests
                 APPOINTDISMISS_DATE = new DateTime(2024, 7, 1),
             }.Insert();
             Assert.Equal(head.RANK_ID + "," + overlapping, Reload(staff.STAFF_ID).ADDITIONAL_POSITION);
+
+            // A part-time post without an appointment date is dated now, like the other changes.
+            new POSITION
+            {
+                STAFF_ID = staff.STAFF_ID, POSITION_TYPE = 3, VARIANT_TYPE = 6, CURRENT_POSITION = head.RANK_ID.ToString(),
+                QUASI_UNIT = (short)unit.DEPARTMENT_ID, QUASI_DEPT = (short)department.DEPARTMENT_ID, QUASI_POST = cashier.RANK_ID.ToString(),
+            }.Insert();
+            Assert.EndsWith(DateTime.Now.ToString("yyyy.MM") + "-        兼职公司" + tag + "财务部" + tag + "出纳" + tag, Reload(staff.STAFF_ID).WORK_EXPERIENCE);
         }
 
         [Fact]
@@ -122,7 +130,9 @@ namespace Personnel.Tests
             Assert.Null(removed.STAFF_RANK);
 
             position.VARIANT_TYPE = 2;
-            position.Update();
+            position.APPOINTDISMISS_DATE = null;
+            Assert.True(position.Update());
+            Assert.Equal(DateTime.Today, Reload(staff.STAFF_ID).APPOINTMENT_TIME);
             position.Delete();
             STAFF cleared = Reload(staff.STAFF_ID);
             Assert.Null(cleared.CURRENT_POSITION);

@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
                             staff.ADDITIONAL_POSITION =
                                 (string.IsNullOrEmpty(staff.ADDITIONAL_POSITION) ? "" : staff.ADDITIONAL_POSITION + ",") + this.QUASI_POST;
                             staff.WORK_EXPERIENCE = (string.IsNullOrEmpty(staff.WORK_EXPERIENCE) ? "" : staff.WORK_EXPERIENCE + ",\r\n")
-                                + this.APPOINTDISMISS_DATE.Value.ToString("yyyy.MM") + "-        " + variant + quasi_dept_name + curr_dept_name + rank.RANK_NAME;
+                                + (this.APPOINTDISMISS_DATE ?? DateTime.Now).ToString("yyyy.MM") + "-        " + variant + quasi_dept_name + curr_dept_name + rank.RANK_NAME;
                             staff.Update();
                             additional.STAFF_ID = staff.STAFF_ID;
                             additional.ADDITIONAL_DEPT = this.QUASI_DEPT == null ? (int?)null : (int)this.QUASI_DEPT;
@@ -138,7 +138,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
                                 staff.DEPARTMENT_ID = this.QUASI_DEPT == null ? (int?)null : (int)this.QUASI_DEPT; 
                                 staff.CURRENT_POSITION = int.Parse(this.QUASI_POST);
                                 staff.WORK_EXPERIENCE = (string.IsNullOrEmpty(staff.WORK_EXPERIENCE) ? "" : staff.WORK_EXPERIENCE + ",\r\n")
-                                    + (string.IsNullOrEmpty(this.APPOINTDISMISS_DATE.ToString()) ? DateTime.Now.ToString("yyyy.MM") : this.APPOINTDISMISS_DATE.ToString()) + "-        " + variant + quasi_dept_name + curr_dept_name + rank.RANK_NAME;
+                                    + (string.IsNullOrEmpty(this.APPOINTDISMISS_DATE.ToString()) ? DateTime.Now.ToString("yyyy.MM") : this.APPOINTDISMISS_DATE.Value.ToString("yyyy.MM")) + "-        " + variant + quasi_dept_name + curr_dept_name + rank.RANK_NAME;
                                 staff.OPERATE_DATE = DateTime.Parse(string.IsNullOrEmpty(this.APPOINTDISMISS_DATE.ToString()) ? DateTime.Now.ToString("yyyy.MM") : this.APPOINTDISMISS_DATE.ToString());
                             }
                             else
@@ -146,7 +146,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
                                 staff.ADDITIONAL_POSITION =
                                     string.IsNullOrEmpty(staff.ADDITIONAL_POSITION) ? this.QUASI_POST : ("," + staff.ADDITIONAL_POSITION + ",").Replace("," + this.CURRENT_POSITION + ",", "," + this.QUASI_POST + ",").Trim(',');
                                 staff.WORK_EXPERIENCE = (string.IsNullOrEmpty(staff.WORK_EXPERIENCE) ? "" : staff.WORK_EXPERIENCE + ",\r\n")
-                                    + (string.IsNullOrEmpty(this.APPOINTDISMISS_DATE.ToString()) ? DateTime.Now.ToString("yyyy.MM") : this.APPOINTDISMISS_DATE.ToString()) + "-        " + variant + quasi_dept_name + curr_dept_name + rank.RANK_NAME;
+                                    + (string.IsNullOrEmpty(this.APPOINTDISMISS_DATE.ToString()) ? DateTime.Now.ToString("yyyy.MM") : this.APPOINTDISMISS_DATE.Value.ToString("yyyy.MM")) + "-        " + variant + quasi_dept_name + curr_dept_name + rank.RANK_NAME;
                                 staff.OPERATE_DATE = DateTime.Parse(string.IsNullOrEmpty(this.APPOINTDISMISS_DATE.ToString()) ? DateTime.Now.ToString("yyyy.MM") : this.APPOINTDISMISS_DATE.ToString());
                                 additional.AddSearchParameter("STAFF_ID", staff.STAFF_ID);
                                 additional.AddSearchParameter("ADDITIONAL_UNIT", this.CURRENT_UNIT);
@@ -204,7 +204,7 @@ namespace SuperMap.RealEstate.Personnel.Storage.Business
                                     sql_condition += " STAFF_RANK = " + rank.RANK_PID + ",";
                                 }
                                 sql_condition += " CURRENT_POSITION = " + this.QUASI_POST + ",";
-                                sql_condition += " APPOINTMENT_TIME = TO_DATE('" + this.APPOINTDISMISS_DATE.Value.ToShortDateString() + "','YYYY/MM/DD')";
+                                sql_condition += " APPOINTMENT_TIME = TO_DATE('" + (this.APPOINTDISMISS_DATE ?? DateTime.Now).ToShortDateString() + "','YYYY/MM/DD')";
                             }
                             else
                             {
